@@ -1,7 +1,9 @@
 using ArcGIS.Core.Data;
 using ArcGIS.Desktop.Core;
 using ArcGIS.Desktop.Framework.Contracts;
+using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ECheck_Pro.CommonUtils;
+using ECheck_Pro.GISUtils;
 using ECheck_Pro.Modules;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
@@ -9,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using ArcGIS.Desktop.Mapping;
 using Npgsql;
@@ -218,5 +221,241 @@ namespace ECheck_Pro.Frams
 			// first entry exactly, or nothing is preselected.
 			this.comboBox_rootConditions.SelectedItem = "按照上游两个井点";
 		}
+
+        private string _exportFolder;
+
+        private async void materialRaisedButton_exportCAD_Click(object sender, EventArgs e)
+        {
+            var specialCheckBoxes = new[] { materialCheckBox_XQ, materialCheckBox_SZ, materialCheckBox_manhole, materialCheckBox_manholeUnfinished, materialCheckBox_QV, materialCheckBox_CCTV, materialCheckBox_defectUnfinishedLessThan200, materialCheckBox_defectUnfinishedBetween200And400, materialCheckBox_defectUnfinishedLargeThan400, materialCheckBox_HSSystem, materialCheckBox_buriedCulvert, materialCheckBox_outfallRoots };
+            if (!groupBox_wholeExport.Controls.OfType<CheckBox>().Any(c => c.Checked) && !specialCheckBoxes.Any(c => c.Checked))
+            {
+                MessageBox.Show("请选择需要导出的图层或专题");
+                return;
+            }
+            var folderDialog = new FolderBrowserDialog { Description = "请选择CAD导出文件夹" };
+            if (DialogHelper.ShowDialog(folderDialog) != DialogResult.OK)
+                return;
+            _exportFolder = folderDialog.SelectedPath;
+            _appendUploadTimeSQLString = materialCheckBox_timePicker.Checked
+                ? string.Format(" AND uploadtime >= timestamp '{0:yyyy-MM-dd} 00:00:00' AND uploadtime <= timestamp '{1:yyyy-MM-dd} 23:59:59'", dateTimePicker_startTime.Value, dateTimePicker_endTime.Value)
+                : "";
+            _appendUploadUnitSQLString = "";
+            if (materialCheckBox_uploadUnit.Checked)
+            {
+                var users = EnvParameter.SystemSASqlServerHelper.ExecuteDataTable("SELECT username FROM [dbo].[system_users] WHERE unit=@unit", new Dictionary<string, object> { { "@unit", Convert.ToString(comboBox_uploadUnit.SelectedItem) } });
+                _appendUploadUnitSQLString = string.Format(" AND uploader IN ({0})", string.Join(",", users.AsEnumerable().Select(d => "'" + (d.Field<string>("username") ?? string.Empty).Replace("'", "''") + "'").DefaultIfEmpty("''")));
+            }
+            _tempFeatureWorkspace = await SpaceDBHelper.CreateFileGeodatabaseAsync(System.IO.Path.GetTempPath(), "ECheck_Pro_CAD_" + Guid.NewGuid().ToString("N"));
+            _tempGdbFullPath = _tempFeatureWorkspace.GetPath().LocalPath;
+            var map = MapView.Active.Map;
+            try
+            {
+                if (groupBox_wholeExport.Controls.OfType<CheckBox>().Any(c => c.Checked))
+                    await ExportWholeDrawing(map);
+                await ExportSpecialDrawings(map);
+                MessageBox.Show("CAD导出完成");
+            }
+            catch (MyException exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+            finally
+            {
+                DivDeleteLayer(map);
+            }
+        }
+
+        /// <summary>
+        /// Copies the features of source with the given object ids (all with null) into the temp
+        /// geodatabase as name; no ids at all give an empty copy of the schema.
+        /// </summary>
+        private async Task<ArcGIS.Core.Data.FeatureClass> CopyToTempFeatureClass(ArcGIS.Core.Data.FeatureClass source, string name, IEnumerable<int> objectIds)
+        {
+            var ids = objectIds?.Distinct().ToList();
+            if (ids != null && ids.Count == 0)
+                await FeatureClassUtil.CreateFeatureClassFromExistFeatureClassAsync(_tempFeatureWorkspace, name, source);
+            else
+                await FeatureClassUtil.FeatureClassToFeatureClass(source, _tempGdbFullPath, name, ids == null ? "" : $"({"objectid"} in ({string.Join<int>(",", ids)}))");
+            return await QueuedTask.Run(() => _tempFeatureWorkspace.OpenDataset<ArcGIS.Core.Data.FeatureClass>(name));
+        }
+
+        private async Task<ArcGIS.Core.Data.FeatureClass> CreatePointCADLayer(ArcGIS.Core.Data.FeatureClass source, string name, IEnumerable<int> objectIds, string cadLayer)
+        {
+            var featureClass = await CopyToTempFeatureClass(source, name, objectIds);
+            await AddPointLayerCADFields(featureClass);
+            await CalCulatePointLayerCADFields(featureClass, $"'{cadLayer}'", null, "!pointtype!", "1", null);
+            return featureClass;
+        }
+
+        private async Task<ArcGIS.Core.Data.FeatureClass> CreatePolyLineOrPolygonCADLayer(ArcGIS.Core.Data.FeatureClass source, string name, IEnumerable<int> objectIds, string cadLayer, string color)
+        {
+            var featureClass = await CopyToTempFeatureClass(source, name, objectIds);
+            await AddPolyLineOrPolygonLayerCADFields(featureClass);
+            await CalCulatePolyLineOrPolygonLayerCADFields(featureClass, $"'{cadLayer}'", null, color, null);
+            return featureClass;
+        }
+
+        /// <summary>The defect notes: TxtMemo from note, the text size from the form or the system parameters.</summary>
+        private async Task<ArcGIS.Core.Data.FeatureClass> CreateDefectAnnoCADLayer(string name, IEnumerable<int> objectIds)
+        {
+            var featureClass = await CopyToTempFeatureClass(EnvParameter.LocalDefectFeatureClass, name, objectIds);
+            await FieldsHelper.ExecuteAddFieldTool(featureClass, new KeyValuePair<string, string>("TxtMemo", "TxtMemo"), "Text", 255, true);
+            await FieldsHelper.ExecuteCalCulateFieldTool(featureClass, "TxtMemo", "!note!");
+            await FieldsHelper.ExecuteAddFieldTool(featureClass, new KeyValuePair<string, string>("TxtHeight", "TxtHeight"), "Double", null, true);
+            await FieldsHelper.ExecuteCalCulateFieldTool(featureClass, "TxtHeight", string.IsNullOrWhiteSpace(materialSingleLineTextField_defectAnnoHeight.Text) ? EnvParameter.TxtHeight.ToString(System.Globalization.CultureInfo.InvariantCulture) : materialSingleLineTextField_defectAnnoHeight.Text.Trim());
+            await FieldsHelper.ExecuteAddFieldTool(featureClass, new KeyValuePair<string, string>("TxtWidth", "TxtWidth"), "Double", null, true);
+            await FieldsHelper.ExecuteCalCulateFieldTool(featureClass, "TxtWidth", string.IsNullOrWhiteSpace(materialSingleLineTextField_defectAnnoWidth.Text) ? EnvParameter.TxtWidth.ToString(System.Globalization.CultureInfo.InvariantCulture) : materialSingleLineTextField_defectAnnoWidth.Text.Trim());
+            await AddAndCalCulateAnnoLayerCADFields(featureClass, materialCheckBox_defectNoteMLeader.Checked ? "'缺陷备注引线'" : "'缺陷备注'", null, "2", null);
+            return featureClass;
+        }
+
+        /// <summary>Puts the temp layers on the map and writes them into one drawing in the export folder.</summary>
+        private async Task ExportDrawing(Map map, string drawingName, List<ArcGIS.Core.Data.FeatureClass> featureClasses)
+        {
+            var layers = await QueuedTask.Run(() => featureClasses.Select(f => LayerFactory.Instance.CreateFeatureLayer(f, map, LayerPosition.AutoArrange, f.GetName())).ToList());
+            await GeoprocessingRunner.RunAsync("conversion.ExportCAD", layers, "DWG_R2010", System.IO.Path.Combine(_exportFolder, drawingName + ".dwg"), "Ignore_Filenames_in_Tables", "Overwrite_Existing_Files", "");
+        }
+
+        private static async Task<DataTable> ReadTable(ArcGIS.Core.Data.FeatureClass featureClass, string whereClause = null)
+        {
+            return await Cursor2DataTable.GetTable(featureClass.Search(new QueryFilter { WhereClause = whereClause }), null) ?? new DataTable();
+        }
+
+        private static string PointKey(object zoneCode, object evcode) => Convert.ToString(zoneCode) + "-" + Convert.ToString(evcode);
+
+        private async Task ExportWholeDrawing(Map map)
+        {
+            var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>();
+            if (materialCheckBox_pointLayer.Checked)
+                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _pointTableName, null, "排水点"));
+            if (materialCheckBox_linkLayer.Checked)
+                featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalLinkFeatureClass, _linkTableName, null, "排水管线", "3"));
+            if (materialCheckBox_dirLayer.Checked)
+                featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalDirFeatureClass, _dirTableName, null, "流向", "4"));
+            if (materialCheckBox_defectLayer.Checked)
+            {
+                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _defectTableName, null, "缺陷"));
+                featureClasses.Add(await CreateDefectAnnoCADLayer(_defectTableName + "_anno", null));
+            }
+            if (materialCheckBox_sourceNonePointLayer.Checked)
+                featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalsourceNonePointFeatureClass, _sourceNoneTableName, null, "面源", "6"));
+            if (materialCheckBox_CUOHUNJIELayer.Checked)
+            {
+                // A link is a wrong connection when its two end points differ in pointprop.
+                _pointKey2Prop = new Dictionary<string, string>();
+                foreach (DataRow point in (await ReadTable(EnvParameter.LocalPointFeatureClass)).Rows)
+                    _pointKey2Prop[PointKey(point["zone_code"], point["evcode_main"])] = Convert.ToString(point["pointprop"]);
+                var wrongLinks = (await ReadTable(EnvParameter.LocalLinkFeatureClass)).AsEnumerable().Where(link =>
+                    _pointKey2Prop.TryGetValue(PointKey(link["zone_code"], link["fromid"]), out var fromProp)
+                    && _pointKey2Prop.TryGetValue(PointKey(link["to_code"], link["toid"]), out var toProp)
+                    && fromProp != toProp).Select(link => link.Field<int>("objectid"));
+                featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalLinkFeatureClass, _CUOHUNJIETableName, wrongLinks, "错混接", "1"));
+            }
+            await ExportDrawing(map, EnvParameter.UniqueZoneCode + "_整图", featureClasses);
+        }
+
+        /// <summary>Writes one topic drawing from the chosen links (with their end points and defects) and points.</summary>
+        private async Task ExportSpecialDrawing(Map map, string drawingName, List<DataRow> links, IEnumerable<int> pointObjectIds, DataTable points, DataTable defects, IEnumerable<int> sourceObjectIds = null)
+        {
+            var linkKeys = new HashSet<string>(links.Select(l => PointKey(l["zone_code"], l["fromid"]) + "|" + PointKey(l["to_code"], l["toid"])));
+            var endPointKeys = new HashSet<string>(links.SelectMany(l => new[] { PointKey(l["zone_code"], l["fromid"]), PointKey(l["to_code"], l["toid"]) }));
+            var pointIds = points.AsEnumerable().Where(p => endPointKeys.Contains(PointKey(p["zone_code"], p["evcode_main"]))).Select(p => p.Field<int>("objectid")).Concat(pointObjectIds ?? new int[0]).ToList();
+            var defectIds = defects.AsEnumerable().Where(d => linkKeys.Contains(PointKey(d["zone_code"], d["fromid"]) + "|" + PointKey(d["to_code"], d["toid"]))).Select(d => d.Field<int>("objectid")).ToList();
+            var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>
+            {
+                await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _specialPointTableName, pointIds, "排水点"),
+                await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalLinkFeatureClass, _specialLinkTableName, links.Select(l => l.Field<int>("objectid")), "排水管线", "3"),
+                await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _specialDefectTableName, defectIds, "缺陷")
+            };
+            if (sourceObjectIds != null)
+                featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalsourceNonePointFeatureClass, _specialSourceNoneTableName, sourceObjectIds, "面源", "6"));
+            await ExportDrawing(map, drawingName, featureClasses);
+        }
+
+        private async Task ExportSpecialDrawings(Map map)
+        {
+            var points = await ReadTable(EnvParameter.LocalPointFeatureClass);
+            var links = await ReadTable(EnvParameter.LocalLinkFeatureClass);
+            var defects = await ReadTable(EnvParameter.LocalDefectFeatureClass);
+            // The time and unit filters narrow the detection topics only.
+            string detectionFilter = "1 = 1" + _appendUploadTimeSQLString + _appendUploadUnitSQLString;
+            var defectLinkKeys = new HashSet<string>(defects.AsEnumerable().Select(d => PointKey(d["zone_code"], d["fromid"]) + "|" + PointKey(d["to_code"], d["toid"])));
+            bool HasDefect(DataRow link, string defectType) => defects.AsEnumerable().Any(d => PointKey(d["zone_code"], d["fromid"]) == PointKey(link["zone_code"], link["fromid"]) && PointKey(d["to_code"], d["toid"]) == PointKey(link["to_code"], link["toid"]) && (defectType == null || Convert.ToString(d["defect_type"]) == defectType));
+            double Size(DataRow link) => link["pipedia"] != DBNull.Value ? Convert.ToDouble(link["pipedia"]) : link["conduitheight"] != DBNull.Value ? Convert.ToDouble(link["conduitheight"]) : 0;
+            string zone = EnvParameter.UniqueZoneCode + "_";
+            var noLinks = new List<DataRow>();
+
+            if (materialCheckBox_XQ.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_XQ.Text, links.Select("belong = '小区'").ToList(), null, points, defects);
+            if (materialCheckBox_SZ.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_SZ.Text, links.Select("belong = '市政'").ToList(), null, points, defects);
+            if (materialCheckBox_manhole.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_manhole.Text, noLinks, points.Select("pointtype = '检查井' AND manholedamage IS NOT NULL AND manholedamage <> '' AND " + detectionFilter).Select(p => p.Field<int>("objectid")), points, defects);
+            if (materialCheckBox_manholeUnfinished.Checked)
+                await ExportSpecialDrawing(map, zone + groupBox_manholeDetect.Text + materialCheckBox_manholeUnfinished.Text, noLinks, points.Select("pointtype = '检查井' AND (manholedamage IS NULL OR manholedamage = '')").Select(p => p.Field<int>("objectid")), points, defects);
+            if (materialCheckBox_QV.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_QV.Text, links.Select(detectionFilter).Where(l => HasDefect(l, "QV")).ToList(), null, points, defects);
+            if (materialCheckBox_CCTV.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_CCTV.Text, links.Select(detectionFilter).Where(l => HasDefect(l, "CCTV")).ToList(), null, points, defects);
+            var undetected = links.AsEnumerable().Where(l => !HasDefect(l, null)).ToList();
+            if (materialCheckBox_defectUnfinishedLessThan200.Checked)
+                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedLessThan200.Text, undetected.Where(l => Size(l) < 200).ToList(), null, points, defects);
+            if (materialCheckBox_defectUnfinishedBetween200And400.Checked)
+                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedBetween200And400.Text, undetected.Where(l => Size(l) >= 200 && Size(l) < 400).ToList(), null, points, defects);
+            if (materialCheckBox_defectUnfinishedLargeThan400.Checked)
+                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedLargeThan400.Text, undetected.Where(l => Size(l) >= 400).ToList(), null, points, defects);
+            if (materialCheckBox_HSSystem.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_HSSystem.Text, links.Select("subtype = '截流'").ToList(), null, points, defects);
+            if (materialCheckBox_buriedCulvert.Checked)
+                await ExportSpecialDrawing(map, zone + materialCheckBox_buriedCulvert.Text, links.Select("linktype = '暗涵'").ToList(), null, points, defects);
+            if (materialCheckBox_outfallRoots.Checked)
+                await ExportOutfallRoots(map, points, links, defects);
+        }
+
+        /// <summary>
+        /// 排口溯源: from every outfall upstream under the chosen root condition, or, for the fourth,
+        /// the non-point sources whose walk downstream reaches the outfall.
+        /// </summary>
+        private async Task ExportOutfallRoots(Map map, DataTable points, DataTable links, DataTable defects)
+        {
+            var sources = await ReadTable(EnvParameter.LocalsourceNonePointFeatureClass);
+            int conditionIndex = comboBox_rootConditions.SelectedIndex;
+            GetPointKey2ConnectedLinksDictionary(points, links, out var pointDictionary, out var linkDictionary, conditionIndex == 3 ? 1 : 0);
+            var allPointIds = new List<int>();
+            var allLinkIds = new List<int>();
+            var allSourceIds = new List<int>();
+            foreach (var outfall in points.Select("pointtype = '排放口'"))
+            {
+                int outfallId = outfall.Field<int>("objectid");
+                var pointIds = new List<int> { outfallId };
+                var linkIds = new List<int>();
+                var sourceIds = new List<int>();
+                if (conditionIndex == 3)
+                {
+                    foreach (DataRow source in sources.Rows)
+                    {
+                        if (!pointDictionary.TryGetValue(PointKey(source["zone_code"], source["evcode_main"]), out var sourcePoints))
+                            continue;
+                        var walkedPoints = new List<int> { sourcePoints[0].Field<int>("objectid") };
+                        var walkedLinks = new List<int>();
+                        ReverseSelectNetwork(pointDictionary, linkDictionary, sourcePoints[0], walkedPoints, walkedLinks, outfallId);
+                        if (!walkedPoints.Contains(outfallId))
+                            continue;
+                        sourceIds.Add(source.Field<int>("objectid"));
+                        pointIds.AddRange(walkedPoints);
+                        linkIds.AddRange(walkedLinks);
+                    }
+                }
+                else
+                    SelectNetwork(pointDictionary, linkDictionary, outfall, pointIds, linkIds, 0, conditionIndex == 2 ? 0 : 2);
+                if (materialCheckBox_outfallno.Checked)
+                    await ExportSpecialDrawing(map, Convert.ToString(outfall["evcode_main"]), links.AsEnumerable().Where(l => linkIds.Contains(l.Field<int>("objectid"))).ToList(), pointIds, new DataTable(), defects, sourceIds);
+                allPointIds.AddRange(pointIds);
+                allLinkIds.AddRange(linkIds);
+                allSourceIds.AddRange(sourceIds);
+            }
+            if (!materialCheckBox_outfallno.Checked)
+                await ExportSpecialDrawing(map, EnvParameter.UniqueZoneCode + "_" + materialCheckBox_outfallRoots.Text, links.AsEnumerable().Where(l => allLinkIds.Contains(l.Field<int>("objectid"))).ToList(), allPointIds, new DataTable(), defects, allSourceIds);
+        }
     }
 }

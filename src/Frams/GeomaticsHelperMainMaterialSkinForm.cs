@@ -2,19 +2,30 @@ using ArcGIS.Core.Data;
 using ArcGIS.Core.Geometry;
 using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ArcGIS.Desktop.Mapping;
+using ArcGIS.Desktop.Core;
+using ECheck_Pro.CommonUtils;
+using ECheck_Pro.Db;
 using ECheck_Pro.GISUtils;
+using ECheck_Pro.Properties;
 using MaterialSkin;
 using MaterialSkin.Controls;
+using Npgsql;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using static ECheck_Pro.Enumerations.Enumerations;
 
 namespace ECheck_Pro.Frams
 {
-    public class GeomaticsHelperMainMaterialSkinForm : MaterialSkin.Controls.MaterialForm
+    public partial class GeomaticsHelperMainMaterialSkinForm : MaterialSkin.Controls.MaterialForm
     {
         private ArcGIS.Desktop.Mapping.Map _dataMap;
         /// <summary>
@@ -22,6 +33,19 @@ namespace ECheck_Pro.Frams
         /// copies.
         /// </summary>
         private ArcGIS.Core.Geometry.Geometry _pWorkingBufferGeo;
+
+        public GeomaticsHelperMainMaterialSkinForm()
+        {
+            // InitializeComponent must run first so that the controls exist when the skin manager
+            // takes over the form's styling.
+            InitializeComponent();
+            MaterialSkinManager materialSkinManager = MaterialSkinManager.Instance;
+            materialSkinManager.AddFormToManage(this);
+            materialSkinManager.Theme = MaterialSkinManager.Themes.LIGHT;
+            materialSkinManager.ColorScheme = new ColorScheme(Primary.Blue500, Primary.Blue700, Primary.Blue100, Accent.Red200, TextShade.WHITE);
+            _dataMap = MapView.Active.Map;
+        }
+
 
 
 
@@ -208,5 +232,427 @@ namespace ECheck_Pro.Frams
                 return false;
         }
 
+        /// <summary>Rows of the last check or upload: the workbook row, its values, result and reason.</summary>
+        private DataTable _surveyResult;
+
+        private void GeomaticsHelperMainMaterialSkinForm_Load(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(Settings.Default.UserName))
+            {
+                textField_username.Text = Settings.Default.UserName;
+                textField_password.Text = CryptHelper.RsaDesEncrypt(Settings.Default.Password);
+                checkBox_rememberMe.Checked = true;
+            }
+        }
+
+        private void button_login_Click(object sender, EventArgs e)
+        {
+            string userName = textField_username.Text.Trim();
+            string password = textField_password.Text;
+            if (userName.Length == 0 || password.Length == 0)
+            {
+                MessageBox.Show("请输入账户名称和密码");
+                return;
+            }
+            var users = EnvParameter.SystemSASqlServerHelper.ExecuteDataTable("SELECT * FROM [dbo].[system_users] WHERE username=@username AND password=@password",
+                new Dictionary<string, object> { { "@username", userName }, { "@password", CryptHelper.Md5Encrypt(password) } });
+            if (users.Rows.Count == 0)
+            {
+                MessageBox.Show("账户名称或密码错误");
+                return;
+            }
+            var user = users.Rows[0];
+            EnvParameter.UserName = Convert.ToString(user[Field_User.username.ToString()]);
+            EnvParameter.Unit = Convert.ToString(user[Field_User.unit.ToString()]);
+            EnvParameter.UserType = Convert.ToString(user[Field_User.type.ToString()]);
+            EnvParameter.Role = Convert.ToString(user[Field_User.role.ToString()]);
+            EnvParameter.Workhousing = Convert.ToString(user[Field_User.workhousing.ToString()]);
+            EnvParameter.FilialeName = Convert.ToString(user[Field_User.filiale_name.ToString()]);
+            // Every project of the user's filiale has its own database, named by the project code.
+            EnvParameter.ProjectCode2SqlServerHelper.Clear();
+            var projectCodes = EnvParameter.SystemSASqlServerHelper.ExecuteDataTable("SELECT DISTINCT project_code FROM [dbo].[system_users] WHERE filiale_name=@filiale_name",
+                new Dictionary<string, object> { { "@filiale_name", EnvParameter.FilialeName } });
+            foreach (var projectCode in projectCodes.AsEnumerable().Select(d => d.Field<string>("project_code")).Where(c => !string.IsNullOrEmpty(c)))
+            {
+                var builder = new DbConnectionStringBuilder { ConnectionString = Settings.Default.SystemSAConnectionString };
+                builder["Initial Catalog"] = projectCode;
+                EnvParameter.ProjectCode2SqlServerHelper[projectCode] = new SqlServerHelper(builder.ConnectionString);
+            }
+            Settings.Default.UserName = checkBox_rememberMe.Checked ? userName : "";
+            Settings.Default.Password = checkBox_rememberMe.Checked ? CryptHelper.RsaEncrypt(password) : "";
+            Settings.Default.Save();
+            TabControl.SelectedTab = tabPage_dataOverview;
+        }
+
+        private void button_exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void button_zoneDataQuery_Click(object sender, EventArgs e)
+        {
+            DataTable zones = null;
+            foreach (var sqlServerHelper in EnvParameter.ProjectCode2SqlServerHelper.Values)
+            {
+                var projectZones = sqlServerHelper.ExecuteDataTable("SELECT zone_code, zone_name, district, subdistrict, community FROM [dbo].[address] WHERE zone_name LIKE @zone_name",
+                    new Dictionary<string, object> { { "@zone_name", "%" + textField_selectedZoneData.Text.Trim() + "%" } });
+                zones = zones == null ? projectZones : DataTableUtil.Merge(zones, projectZones);
+            }
+            if (zones == null || zones.Rows.Count == 0)
+            {
+                MessageBox.Show("未查询到相关小区");
+                return;
+            }
+            dataGridView_Zone.DataSource = zones;
+        }
+
+        private void textField_selectedZoneData_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                button_zoneDataQuery_Click(sender, e);
+        }
+
+        private void dataGridView_Zone_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dataGridView_Zone.CurrentRow != null)
+                textField_selectedZoneCode.Text = Convert.ToString(dataGridView_Zone.CurrentRow.Cells["zone_code"].Value);
+        }
+
+        private async void button_selectedZoneDataLoad_Click(object sender, EventArgs e)
+        {
+            if (dataGridView_Zone.CurrentRow == null || string.IsNullOrEmpty(textField_selectedZoneCode.Text))
+            {
+                MessageBox.Show("请先选择小区");
+                return;
+            }
+            progressBar_zoneDataLoad.Value = 0;
+            progressBar_zoneDataLoad.Maximum = 3;
+            progressBar_zoneDataLoad.Step = 1;
+            string zoneCode = textField_selectedZoneCode.Text;
+            var addresses = EnvParameter.SystemSASqlServerHelper.ExecuteDataTable("SELECT * FROM [dbo].[database_address] WHERE filiale_name=@filiale_name AND street_name=@street_name",
+                new Dictionary<string, object> { { "@filiale_name", EnvParameter.FilialeName }, { "@street_name", Convert.ToString(dataGridView_Zone.CurrentRow.Cells["subdistrict"].Value) } });
+            if (addresses.Rows.Count == 0)
+            {
+                MessageBox.Show("未找到该小区所在街道的数据库");
+                return;
+            }
+            var address = addresses.Rows[0];
+            EnvParameter.UniqueZoneCode = zoneCode;
+            EnvParameter.StreetConnectionString = new NpgsqlConnectionStringBuilder
+            {
+                Host = Convert.ToString(address[Field_Database_Address.server.ToString()]),
+                Port = Convert.ToInt32(address[Field_Database_Address.port.ToString()]),
+                Database = Convert.ToString(address[Field_Database_Address.database.ToString()]),
+                Username = Convert.ToString(address[Field_Database_Address.user_id.ToString()]),
+                Password = Convert.ToString(address[Field_Database_Address.password.ToString()])
+            }.ConnectionString;
+            EnvParameter.StreetFeatureWorkspace = await QueuedTask.Run(() => new Geodatabase(new DatabaseConnectionProperties(EnterpriseDatabaseType.PostgreSQL)
+            {
+                AuthenticationMode = AuthenticationMode.DBMS,
+                Instance = address[Field_Database_Address.server.ToString()] + "," + address[Field_Database_Address.port.ToString()],
+                Database = Convert.ToString(address[Field_Database_Address.database.ToString()]),
+                User = Convert.ToString(address[Field_Database_Address.user_id.ToString()]),
+                Password = Convert.ToString(address[Field_Database_Address.password.ToString()])
+            }));
+            progressBar_zoneDataLoad.PerformStep();
+            FeatureClass boundaryFeatureClass = null;
+            var boundary = await QueuedTask.Run(() =>
+            {
+                boundaryFeatureClass = EnvParameter.StreetFeatureWorkspace.OpenDataset<FeatureClass>(EnvParameter.ZoneBoundaryTableName);
+                using (var cursor = boundaryFeatureClass.Search(new QueryFilter { WhereClause = string.Format("zone_code = '{0}'", zoneCode.Replace("'", "''")) }, false))
+                    return cursor.MoveNext() ? ((Feature)cursor.Current).GetShape() : null;
+            });
+            if (boundary == null)
+            {
+                MessageBox.Show("未找到该小区的边界");
+                return;
+            }
+            _pWorkingBufferGeo = GeometryEngine.Instance.Buffer(boundary, EnvParameter.BufferDistance);
+            progressBar_zoneDataLoad.PerformStep();
+            await QueuedTask.Run(() =>
+            {
+                _dataMap.RemoveLayers(_dataMap.FindLayers("边界线"));
+                LayerFactory.Instance.CreateFeatureLayer(boundaryFeatureClass, _dataMap, LayerPosition.AddToTop, "边界线");
+            });
+            progressBar_zoneDataLoad.PerformStep();
+            TabControl.SelectedTab = tabPage_drainWaterDataImport;
+        }
+
+        private async void button_createDrainWaterSpatialDataBase_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(EnvParameter.UniqueZoneCode) || EnvParameter.StreetFeatureWorkspace == null)
+            {
+                MessageBox.Show("请先在数据概览中确认小区");
+                return;
+            }
+            progressBar_drainWaterDataUpload.Value = 0;
+            progressBar_drainWaterDataUpload.Maximum = 5;
+            progressBar_drainWaterDataUpload.Step = 1;
+            // A new local geodatabase for each load, so that nothing of an earlier load is mixed in.
+            EnvParameter.LocalZoneFeatureWorkspace = await SpaceDBHelper.CreateFileGeodatabaseAsync(Project.Current.HomeFolderPath, EnvParameter.UniqueZoneCode + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            await LoadOneSubProjectSpatialDrainWaterData(EnvParameter.LocalZoneFeatureWorkspace, EnvParameter.StreetFeatureWorkspace, progressBar_drainWaterDataUpload);
+            var tables = new Dictionary<string, FeatureClass>
+            {
+                { EnvParameter.DrainPointTableName, EnvParameter.LocalPointFeatureClass },
+                { EnvParameter.DrainLinkTableName, EnvParameter.LocalLinkFeatureClass },
+                { EnvParameter.DirTableName, EnvParameter.LocalDirFeatureClass },
+                { EnvParameter.DefectTableName, EnvParameter.LocalDefectFeatureClass },
+                { EnvParameter.sourceNonePointTableName, EnvParameter.LocalsourceNonePointFeatureClass }
+            };
+            await QueuedTask.Run(() =>
+            {
+                foreach (var table in tables)
+                {
+                    string layerName = EnvParameter.UniqueZoneCode + "_" + table.Key;
+                    _dataMap.RemoveLayers(_dataMap.FindLayers(layerName));
+                    LayerFactory.Instance.CreateFeatureLayer(table.Value, _dataMap, LayerPosition.AutoArrange, layerName);
+                }
+            });
+            DataGrid_PointTotal.DataSource = await Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), null);
+            DataGrid_LinkTotal.DataSource = await Cursor2DataTable.GetTable(EnvParameter.LocalLinkFeatureClass.Search(), null);
+            if (CountDrainWaterLayer())
+                MessageBox.Show("排水图纸数据加载完成");
+        }
+
+        private void button_drainWaterExcelSelected_Click(object sender, EventArgs e)
+        {
+            var dialog = new OpenFileDialog { Filter = "Excel文件|*.xls;*.xlsx" };
+            if (DialogHelper.ShowDialog(dialog) == DialogResult.OK)
+                textField_drainWaterExcel_filePath.Text = dialog.FileName;
+        }
+
+        /// <summary>The zone's points in the street database: evcode_main and whether it has survey data.</summary>
+        private Dictionary<string, bool> ReadZoneSurveyState()
+        {
+            var state = new Dictionary<string, bool>();
+            using (var connection = new NpgsqlConnection(EnvParameter.StreetConnectionString))
+            using (var command = new NpgsqlCommand("SELECT evcode_main, survey_x IS NOT NULL FROM ps_point WHERE zone_code=@zone_code", connection))
+            {
+                command.Parameters.AddWithValue("zone_code", EnvParameter.UniqueZoneCode);
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        if (!reader.IsDBNull(0))
+                            state[Convert.ToString(reader.GetValue(0))] = reader.GetBoolean(1);
+            }
+            return state;
+        }
+
+        /// <summary>
+        /// Checks the chosen workbook (columns A-D: 点号, X, Y, Z; row 1 the header) against the
+        /// zone's points; gives false, after a message, when nothing can be checked.
+        /// </summary>
+        private bool CheckSurveyWorkbook()
+        {
+            if (!CountDrainWaterLayer())
+            {
+                MessageBox.Show("请先加载排水图纸数据");
+                return false;
+            }
+            string path = textField_drainWaterExcel_filePath.Text;
+            if (!File.Exists(path))
+            {
+                MessageBox.Show("请先选择测绘数据Excel表");
+                return false;
+            }
+            var zonePoints = ReadZoneSurveyState();
+            var result = new DataTable();
+            foreach (var column in new[] { "行号", "点号", "X", "Y", "Z", "结果", "原因" })
+                result.Columns.Add(column);
+            var seen = new HashSet<string>();
+            var formatter = new DataFormatter(CultureInfo.InvariantCulture);
+            using (var stream = File.OpenRead(path))
+            {
+                var sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
+                for (int i = 1; i <= sheet.LastRowNum; i++)
+                {
+                    var row = sheet.GetRow(i);
+                    var values = Enumerable.Range(0, 4).Select(c => row?.GetCell(c) == null ? "" : formatter.FormatCellValue(row.GetCell(c)).Trim()).ToArray();
+                    string reason = "";
+                    if (values[0].Length == 0)
+                        reason = "点号为空";
+                    else if (!zonePoints.ContainsKey(values[0]))
+                        reason = "点号不存在";
+                    else if (!seen.Add(values[0]))
+                        reason = "点号重复";
+                    else if (values.Skip(1).Any(v => !double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
+                        reason = "坐标不是数字";
+                    result.Rows.Add(i + 1, values[0], values[1], values[2], values[3], reason.Length == 0 ? "有效" : "无效", reason);
+                }
+            }
+            _surveyResult = result;
+            textBox_drainWaterSurveyData_expected.Text = zonePoints.Count.ToString();
+            textBox_drainWaterSurveyData_validFill.Text = result.Select("结果 = '有效'").Length.ToString();
+            return true;
+        }
+
+        private void ShowSurveyCounts()
+        {
+            var zonePoints = ReadZoneSurveyState();
+            textBox_drainWaterSurveyData_uploaded.Text = zonePoints.Values.Count(v => v).ToString();
+            textBox_drainWaterSurveyData_nouploaded.Text = zonePoints.Values.Count(v => !v).ToString();
+        }
+
+        private void button_surveyDataExcelCheck_Click(object sender, EventArgs e)
+        {
+            CheckSurveyWorkbook();
+        }
+
+        private void button_drainWaterSuveryDataUpload_Click(object sender, EventArgs e)
+        {
+            if (!CheckSurveyWorkbook())
+                return;
+            int success = 0, failed = 0;
+            using (var connection = new NpgsqlConnection(EnvParameter.StreetConnectionString))
+            {
+                connection.Open();
+                foreach (DataRow row in _surveyResult.Select("结果 = '有效'"))
+                {
+                    using (var command = new NpgsqlCommand("UPDATE ps_point SET survey_x=@x, survey_y=@y, survey_z=@z, uploadtime=@uploadtime, uploader=@uploader WHERE zone_code=@zone_code AND evcode_main=@evcode_main", connection))
+                    {
+                        command.Parameters.AddWithValue("x", double.Parse((string)row["X"], CultureInfo.InvariantCulture));
+                        command.Parameters.AddWithValue("y", double.Parse((string)row["Y"], CultureInfo.InvariantCulture));
+                        command.Parameters.AddWithValue("z", double.Parse((string)row["Z"], CultureInfo.InvariantCulture));
+                        command.Parameters.AddWithValue("uploadtime", DateTime.Now);
+                        command.Parameters.AddWithValue("uploader", EnvParameter.UserName ?? "");
+                        command.Parameters.AddWithValue("zone_code", EnvParameter.UniqueZoneCode);
+                        command.Parameters.AddWithValue("evcode_main", int.Parse((string)row["点号"], CultureInfo.InvariantCulture));
+                        bool written = command.ExecuteNonQuery() > 0;
+                        row["结果"] = written ? "成功" : "失败";
+                        if (written) success++; else failed++;
+                    }
+                }
+            }
+            textBox_drainWaterSurveyData_success.Text = success.ToString();
+            textBox_drainWaterSurveyData_failed.Text = failed.ToString();
+            ShowSurveyCounts();
+            MessageBox.Show("测绘数据录入完成");
+        }
+
+        private void button_exportDrainWaterSurveyDataTXT_exception_Click(object sender, EventArgs e)
+        {
+            if (_surveyResult == null)
+            {
+                MessageBox.Show("请先核查测绘数据");
+                return;
+            }
+            var dialog = new SaveFileDialog { Filter = "文本文件|*.txt", FileName = EnvParameter.UniqueZoneCode + "_录入结果明细表.txt" };
+            if (DialogHelper.ShowDialog(dialog) != DialogResult.OK)
+                return;
+            var lines = new List<string> { string.Join("\t", _surveyResult.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) };
+            lines.AddRange(_surveyResult.AsEnumerable().Select(r => string.Join("\t", r.ItemArray)));
+            File.WriteAllLines(dialog.FileName, lines);
+            MessageBox.Show("录入结果明细表导出完成");
+        }
+
+        /// <summary>Selects in the zone's point layer the points with (or without) survey data.</summary>
+        private void HighlightSurveyedPoints(bool surveyed)
+        {
+            if (!CountDrainWaterLayer())
+            {
+                MessageBox.Show("请先加载排水图纸数据");
+                return;
+            }
+            var evcodes = ReadZoneSurveyState().Where(p => p.Value == surveyed).Select(p => p.Key).ToList();
+            var layer = (FeatureLayer)LayerHelper.GetLayerByName(_dataMap, EnvParameter.UniqueZoneCode + "_" + EnvParameter.DrainPointTableName);
+            if (evcodes.Count == 0)
+                layer.ClearSelection();
+            else
+                layer.Select(new QueryFilter { WhereClause = string.Format("zone_code = '{0}' AND evcode_main IN ({1})", EnvParameter.UniqueZoneCode.Replace("'", "''"), string.Join(",", evcodes)) });
+            MessageBox.Show(string.Format("已高亮显示{0}个点", evcodes.Count));
+        }
+
+        private void button_highlightDrainWaterSurveDataUnfinished_Click(object sender, EventArgs e)
+        {
+            HighlightSurveyedPoints(false);
+        }
+
+        private void button_highlightDrainWaterSurveDatafinished_Click(object sender, EventArgs e)
+        {
+            HighlightSurveyedPoints(true);
+        }
+
+        /// <summary>Asks for an .xls path and writes the table there, the column names as its header row.</summary>
+        private static void ExportXls(DataTable table, string defaultFileName)
+        {
+            var dialog = new SaveFileDialog { Filter = "Excel文件|*.xls", FileName = defaultFileName };
+            if (DialogHelper.ShowDialog(dialog) != DialogResult.OK)
+                return;
+            var workbook = new HSSFWorkbook();
+            var sheet = workbook.CreateSheet("Sheet1");
+            var header = sheet.CreateRow(0);
+            for (int c = 0; c < table.Columns.Count; c++)
+                header.CreateCell(c).SetCellValue(table.Columns[c].ColumnName);
+            for (int r = 0; r < table.Rows.Count; r++)
+            {
+                var row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < table.Columns.Count; c++)
+                {
+                    var value = table.Rows[r][c];
+                    if (value is double number)
+                        row.CreateCell(c).SetCellValue(number);
+                    else
+                        row.CreateCell(c).SetCellValue(Convert.ToString(value));
+                }
+            }
+            using (var stream = File.Create(dialog.FileName))
+                workbook.Write(stream);
+            MessageBox.Show("导出完成");
+        }
+
+        private static DataTable NewPointTable()
+        {
+            var table = new DataTable();
+            table.Columns.Add("点号");
+            table.Columns.Add("点类型");
+            foreach (var column in new[] { "X", "Y", "Z" })
+                table.Columns.Add(column, typeof(double));
+            return table;
+        }
+
+        private void button_exportSurveyUnfinishedExcel_Click(object sender, EventArgs e)
+        {
+            if (!CountDrainWaterLayer())
+            {
+                MessageBox.Show("请先加载排水图纸数据");
+                return;
+            }
+            var table = NewPointTable();
+            using (var connection = new NpgsqlConnection(EnvParameter.StreetConnectionString))
+            using (var command = new NpgsqlCommand("SELECT evcode_main, pointtype, point_x, point_y, point_z FROM ps_point WHERE zone_code=@zone_code AND survey_x IS NULL ORDER BY evcode_main", connection))
+            {
+                command.Parameters.AddWithValue("zone_code", EnvParameter.UniqueZoneCode);
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        table.Rows.Add(Convert.ToString(reader[0]), reader[1], reader[2], reader[3], reader[4]);
+            }
+            ExportXls(table, EnvParameter.UniqueZoneCode + "_测绘未录入表.xls");
+        }
+
+        private async void button_exportPointExcel_Click(object sender, EventArgs e)
+        {
+            if (!CountDrainWaterLayer())
+            {
+                MessageBox.Show("请先加载排水图纸数据");
+                return;
+            }
+            var points = await Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), new List<string> { "evcode_main", "pointtype", "point_x", "point_y", "point_z" });
+            var table = NewPointTable();
+            foreach (DataRow point in (points ?? new DataTable()).Rows)
+                table.Rows.Add(Convert.ToString(point["evcode_main"]), point["pointtype"], point["point_x"], point["point_y"], point["point_z"]);
+            ExportXls(table, EnvParameter.UniqueZoneCode + "_点坐标表.xls");
+        }
+
+        private void button_exportCAD_Click(object sender, EventArgs e)
+        {
+            if (!CountDrainWaterLayer())
+            {
+                MessageBox.Show("请先加载排水图纸数据");
+                return;
+            }
+            using (var cadLayerSelectedFram = new CADLayerSelectedFram())
+                cadLayerSelectedFram.ShowDialog(this);
+        }
     }
 }

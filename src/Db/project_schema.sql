@@ -1,0 +1,31 @@
+-- Project database (SQL Server, one per project code, named by it; schema dbo): the residential
+-- zones. Columns follow Field_Address; subdistrict is the street.
+CREATE TABLE dbo.address (
+  objectid INT NOT NULL PRIMARY KEY,
+  zone_code VARCHAR(50) NOT NULL,
+  zone_name VARCHAR(200),
+  district VARCHAR(100),
+  subdistrict VARCHAR(100),
+  community VARCHAR(100),
+  zone_type VARCHAR(50),
+  client_name VARCHAR(100),
+  contact_name VARCHAR(100),
+  contact_number VARCHAR(50),
+  pipe_type VARCHAR(50),
+  cad_avail VARCHAR(50),
+  survey_order VARCHAR(50),
+  organization_survey VARCHAR(100),
+  organization_qv VARCHAR(100),
+  sewagesystem_id VARCHAR(50),
+  stormsystem_id VARCHAR(50),
+  length_total FLOAT,
+  length_y FLOAT,
+  length_w FLOAT,
+  length_h FLOAT,
+  pointcount INT,
+  remark1 VARCHAR(200),
+  remark2 VARCHAR(200),
+  remark3 VARCHAR(200),
+  remark4 VARCHAR(200),
+  remark5 VARCHAR(200)
+);
