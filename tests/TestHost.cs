@@ -27,6 +27,9 @@ namespace ECheck_Pro.Tests
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         private static readonly Control Invoker;
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The CAD dialogs shown modally; each is handed to DialogSeen, then closed.</summary>
+        public static readonly List<Form> Dialogs = new List<Form>();
+        public static Action<CADLayerSelectedFram> DialogSeen;
         public static readonly string Root = FindRoot();
         public const string StreetConnectionString = "Host=localhost;Database=echeck_street;Username=echeck;Password=echeck";
 
@@ -42,6 +45,7 @@ namespace ECheck_Pro.Tests
             var thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                Application.ThreadException += (s, e) => Messages.Add("exception: " + e.Exception);
                 invoker = new Control();
                 invoker.CreateControl();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -51,6 +55,12 @@ namespace ECheck_Pro.Tests
                     {
                         Messages.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
                         box.Close();
+                    }
+                    foreach (var dialog in Application.OpenForms.OfType<CADLayerSelectedFram>().Where(f => f.Modal).ToList())
+                    {
+                        Dialogs.Add(dialog);
+                        DialogSeen?.Invoke(dialog);
+                        dialog.Close();
                     }
                 };
                 timer.Start();

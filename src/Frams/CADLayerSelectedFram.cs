@@ -279,11 +279,11 @@ namespace ECheck_Pro.Frams
             return await QueuedTask.Run(() => _tempFeatureWorkspace.OpenDataset<ArcGIS.Core.Data.FeatureClass>(name));
         }
 
-        private async Task<ArcGIS.Core.Data.FeatureClass> CreatePointCADLayer(ArcGIS.Core.Data.FeatureClass source, string name, IEnumerable<int> objectIds, string cadLayer)
+        private async Task<ArcGIS.Core.Data.FeatureClass> CreatePointCADLayer(ArcGIS.Core.Data.FeatureClass source, string name, IEnumerable<int> objectIds, string cadLayer, string blockField)
         {
             var featureClass = await CopyToTempFeatureClass(source, name, objectIds);
             await AddPointLayerCADFields(featureClass);
-            await CalCulatePointLayerCADFields(featureClass, $"'{cadLayer}'", null, "!pointtype!", "1", null);
+            await CalCulatePointLayerCADFields(featureClass, $"'{cadLayer}'", null, $"!{blockField}!", "1", null);
             return featureClass;
         }
 
@@ -327,14 +327,14 @@ namespace ECheck_Pro.Frams
         {
             var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>();
             if (materialCheckBox_pointLayer.Checked)
-                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _pointTableName, null, "排水点"));
+                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _pointTableName, null, "排水点", "pointtype"));
             if (materialCheckBox_linkLayer.Checked)
                 featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalLinkFeatureClass, _linkTableName, null, "排水管线", "3"));
             if (materialCheckBox_dirLayer.Checked)
                 featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalDirFeatureClass, _dirTableName, null, "流向", "4"));
             if (materialCheckBox_defectLayer.Checked)
             {
-                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _defectTableName, null, "缺陷"));
+                featureClasses.Add(await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _defectTableName, null, "缺陷", "defect_type"));
                 featureClasses.Add(await CreateDefectAnnoCADLayer(_defectTableName + "_anno", null));
             }
             if (materialCheckBox_sourceNonePointLayer.Checked)
@@ -363,9 +363,9 @@ namespace ECheck_Pro.Frams
             var defectIds = defects.AsEnumerable().Where(d => linkKeys.Contains(PointKey(d["zone_code"], d["fromid"]) + "|" + PointKey(d["to_code"], d["toid"]))).Select(d => d.Field<int>("objectid")).ToList();
             var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>
             {
-                await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _specialPointTableName, pointIds, "排水点"),
+                await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _specialPointTableName, pointIds, "排水点", "pointtype"),
                 await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalLinkFeatureClass, _specialLinkTableName, links.Select(l => l.Field<int>("objectid")), "排水管线", "3"),
-                await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _specialDefectTableName, defectIds, "缺陷")
+                await CreatePointCADLayer(EnvParameter.LocalDefectFeatureClass, _specialDefectTableName, defectIds, "缺陷", "defect_type")
             };
             if (sourceObjectIds != null)
                 featureClasses.Add(await CreatePolyLineOrPolygonCADLayer(EnvParameter.LocalsourceNonePointFeatureClass, _specialSourceNoneTableName, sourceObjectIds, "面源", "6"));
@@ -390,20 +390,20 @@ namespace ECheck_Pro.Frams
             if (materialCheckBox_SZ.Checked)
                 await ExportSpecialDrawing(map, zone + materialCheckBox_SZ.Text, links.Select("belong = '市政'").ToList(), null, points, defects);
             if (materialCheckBox_manhole.Checked)
-                await ExportSpecialDrawing(map, zone + materialCheckBox_manhole.Text, noLinks, points.Select("pointtype = '检查井' AND manholedamage IS NOT NULL AND manholedamage <> '' AND " + detectionFilter).Select(p => p.Field<int>("objectid")), points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_manhole.Text, noLinks, (await ReadTable(EnvParameter.LocalPointFeatureClass, "pointtype = '检查井' AND manholedamage IS NOT NULL AND manholedamage <> ''" + _appendUploadTimeSQLString + _appendUploadUnitSQLString)).AsEnumerable().Select(p => p.Field<int>("objectid")), points, defects);
             if (materialCheckBox_manholeUnfinished.Checked)
-                await ExportSpecialDrawing(map, zone + groupBox_manholeDetect.Text + materialCheckBox_manholeUnfinished.Text, noLinks, points.Select("pointtype = '检查井' AND (manholedamage IS NULL OR manholedamage = '')").Select(p => p.Field<int>("objectid")), points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_manholeUnfinished.Text, noLinks, points.Select("pointtype = '检查井' AND (manholedamage IS NULL OR manholedamage = '')").Select(p => p.Field<int>("objectid")), points, defects);
             if (materialCheckBox_QV.Checked)
-                await ExportSpecialDrawing(map, zone + materialCheckBox_QV.Text, links.Select(detectionFilter).Where(l => HasDefect(l, "QV")).ToList(), null, points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_QV.Text, (await ReadTable(EnvParameter.LocalLinkFeatureClass, detectionFilter)).AsEnumerable().Where(l => HasDefect(l, "QV")).ToList(), null, points, defects);
             if (materialCheckBox_CCTV.Checked)
-                await ExportSpecialDrawing(map, zone + materialCheckBox_CCTV.Text, links.Select(detectionFilter).Where(l => HasDefect(l, "CCTV")).ToList(), null, points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_CCTV.Text, (await ReadTable(EnvParameter.LocalLinkFeatureClass, detectionFilter)).AsEnumerable().Where(l => HasDefect(l, "CCTV")).ToList(), null, points, defects);
             var undetected = links.AsEnumerable().Where(l => !HasDefect(l, null)).ToList();
             if (materialCheckBox_defectUnfinishedLessThan200.Checked)
-                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedLessThan200.Text, undetected.Where(l => Size(l) < 200).ToList(), null, points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_defectUnfinishedLessThan200.Text, undetected.Where(l => Size(l) < 200).ToList(), null, points, defects);
             if (materialCheckBox_defectUnfinishedBetween200And400.Checked)
-                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedBetween200And400.Text, undetected.Where(l => Size(l) >= 200 && Size(l) < 400).ToList(), null, points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_defectUnfinishedBetween200And400.Text, undetected.Where(l => Size(l) >= 200 && Size(l) < 400).ToList(), null, points, defects);
             if (materialCheckBox_defectUnfinishedLargeThan400.Checked)
-                await ExportSpecialDrawing(map, zone + groupBox_linkDetectUnfinished.Text + materialCheckBox_defectUnfinishedLargeThan400.Text, undetected.Where(l => Size(l) >= 400).ToList(), null, points, defects);
+                await ExportSpecialDrawing(map, zone + materialCheckBox_defectUnfinishedLargeThan400.Text, undetected.Where(l => Size(l) >= 400).ToList(), null, points, defects);
             if (materialCheckBox_HSSystem.Checked)
                 await ExportSpecialDrawing(map, zone + materialCheckBox_HSSystem.Text, links.Select("subtype = '截流'").ToList(), null, points, defects);
             if (materialCheckBox_buriedCulvert.Checked)

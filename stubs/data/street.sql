@@ -193,21 +193,21 @@ insert into ps_link (objectid, zone_code, zone_name, fromid, to_code, toid, belo
   (10, 'Z002', '阳光花园小区', 11, 'Z002', 12, '小区', '管道', '污水', 300, null, null, null, 'LINESTRING(1050 1050,1080 1050)');
 
 insert into ps_dir (objectid, zone_code, fromid, to_code, toid, shape) values
-  (1, 'Z001', 2, 'Z001', 1, 'LINESTRING(100.0 28.0,100.0 22.0)'),
-  (2, 'Z001', 3, 'Z001', 2, 'LINESTRING(100.0 58.0,100.0 52.0)'),
-  (3, 'Z001', 4, 'Z001', 3, 'LINESTRING(100.0 88.0,100.0 82.0)'),
-  (4, 'Z001', 5, 'Z001', 4, 'LINESTRING(100.0 118.0,100.0 112.0)'),
-  (5, 'Z001', 6, 'Z001', 5, 'LINESTRING(100.0 148.0,100.0 142.0)'),
-  (6, 'Z001', 7, 'Z001', 4, 'LINESTRING(80.0 103.0,80.0 97.0)'),
-  (7, 'Z001', 8, 'Z001', 7, 'LINESTRING(45.0 103.0,45.0 97.0)'),
-  (8, 'Z001', 9, 'Z001', 2, 'LINESTRING(120.0 43.0,120.0 37.0)'),
-  (9, 'Z001', 10, 'Z001', 9, 'LINESTRING(155.0 43.0,155.0 37.0)'),
-  (10, 'Z002', 11, 'Z002', 12, 'LINESTRING(1065.0 1053.0,1065.0 1047.0)');
+  (1, 'Z001', 2, 'Z001', 1, 'LINESTRING(100 28,100 22)'),
+  (2, 'Z001', 3, 'Z001', 2, 'LINESTRING(100 58,100 52)'),
+  (3, 'Z001', 4, 'Z001', 3, 'LINESTRING(100 88,100 82)'),
+  (4, 'Z001', 5, 'Z001', 4, 'LINESTRING(100 118,100 112)'),
+  (5, 'Z001', 6, 'Z001', 5, 'LINESTRING(100 148,100 142)'),
+  (6, 'Z001', 7, 'Z001', 4, 'LINESTRING(80 103,80 97)'),
+  (7, 'Z001', 8, 'Z001', 7, 'LINESTRING(45 103,45 97)'),
+  (8, 'Z001', 9, 'Z001', 2, 'LINESTRING(120 43,120 37)'),
+  (9, 'Z001', 10, 'Z001', 9, 'LINESTRING(155 43,155 37)'),
+  (10, 'Z002', 11, 'Z002', 12, 'LINESTRING(1065 1053,1065 1047)');
 
 insert into ps_defect (objectid, zone_code, fromid, to_code, toid, defect_type, note, shape) values
-  (1, 'Z001', 2, 'Z001', 1, 'CCTV', '破裂', 'POINT(100.0 25.0)'),
-  (2, 'Z001', 4, 'Z001', 3, 'QV', '沉积', 'POINT(100.0 85.0)'),
-  (3, 'Z001', 9, 'Z001', 2, 'CCTV', '渗漏', 'POINT(120.0 40.0)');
+  (1, 'Z001', 2, 'Z001', 1, 'CCTV', '破裂', 'POINT(100 25)'),
+  (2, 'Z001', 4, 'Z001', 3, 'QV', '沉积', 'POINT(100 85)'),
+  (3, 'Z001', 9, 'Z001', 2, 'CCTV', '渗漏', 'POINT(120 40)');
 
 insert into ps_source_nonepoint (objectid, zone_code, evcode_main, shape) values
   (1, 'Z001', 6, 'POLYGON((90 165,110 165,110 185,90 185,90 165))'),
