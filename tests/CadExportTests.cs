@@ -13,7 +13,7 @@ namespace ECheck_Pro.Tests
         private static readonly string[] WholeLayers = { "materialCheckBox_pointLayer", "materialCheckBox_linkLayer", "materialCheckBox_dirLayer", "materialCheckBox_defectLayer", "materialCheckBox_sourceNonePointLayer", "materialCheckBox_CUOHUNJIELayer" };
 
         /// <summary>Loads the demo zone and opens the CAD dialog with only the given boxes ticked.</summary>
-        private static CADLayerSelectedFram Dialog(params string[] checkBoxes)
+        internal static CADLayerSelectedFram Dialog(params string[] checkBoxes)
         {
             var form = Ui.Start();
             Ui.LoadZone(form);
@@ -26,7 +26,7 @@ namespace ECheck_Pro.Tests
             return dialog;
         }
 
-        private static string Export(CADLayerSelectedFram dialog)
+        internal static string Export(CADLayerSelectedFram dialog)
         {
             string folder = Ui.NewFolder();
             Ui.AnswerDialogsWith(folder);
@@ -35,13 +35,13 @@ namespace ECheck_Pro.Tests
         }
 
         /// <summary>The drawing's lines by temp table: each the feature's CAD fields and shape.</summary>
-        private static Dictionary<string, List<string[]>> Read(string path) =>
+        internal static Dictionary<string, List<string[]>> Read(string path) =>
             File.ReadAllLines(path).Select(l => l.Split('\t')).GroupBy(p => p[0]).ToDictionary(g => g.Key, g => g.Select(p => p.Skip(1).ToArray()).ToList());
 
-        private static string[] Shapes(Dictionary<string, List<string[]>> drawing, string table) =>
+        internal static string[] Shapes(Dictionary<string, List<string[]>> drawing, string table) =>
             drawing.TryGetValue(table, out var lines) ? lines.Select(l => l[1]).OrderBy(s => s, StringComparer.Ordinal).ToArray() : new string[0];
 
-        private static string[] Sorted(IEnumerable<string> shapes) => shapes.OrderBy(s => s, StringComparer.Ordinal).ToArray();
+        internal static string[] Sorted(IEnumerable<string> shapes) => shapes.OrderBy(s => s, StringComparer.Ordinal).ToArray();
 
         [Fact]
         public void WholeDrawingHoldsEachCheckedLayerWithItsCadFields()
