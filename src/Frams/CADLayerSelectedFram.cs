@@ -323,6 +323,9 @@ namespace ECheck_Pro.Frams
 
         private static string PointKey(object zoneCode, object evcode) => Convert.ToString(zoneCode) + "-" + Convert.ToString(evcode);
 
+        /// <summary>A link, or a defect on it, by its two end points.</summary>
+        private static string LinkKey(DataRow row) => PointKey(row["zone_code"], row["fromid"]) + "|" + PointKey(row["to_code"], row["toid"]);
+
         private async Task ExportWholeDrawing(Map map)
         {
             var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>();
@@ -357,10 +360,10 @@ namespace ECheck_Pro.Frams
         /// <summary>Writes one topic drawing from the chosen links (with their end points and defects) and points.</summary>
         private async Task ExportSpecialDrawing(Map map, string drawingName, List<DataRow> links, IEnumerable<int> pointObjectIds, DataTable points, DataTable defects, IEnumerable<int> sourceObjectIds = null)
         {
-            var linkKeys = new HashSet<string>(links.Select(l => PointKey(l["zone_code"], l["fromid"]) + "|" + PointKey(l["to_code"], l["toid"])));
+            var linkKeys = new HashSet<string>(links.Select(LinkKey));
             var endPointKeys = new HashSet<string>(links.SelectMany(l => new[] { PointKey(l["zone_code"], l["fromid"]), PointKey(l["to_code"], l["toid"]) }));
             var pointIds = points.AsEnumerable().Where(p => endPointKeys.Contains(PointKey(p["zone_code"], p["evcode_main"]))).Select(p => p.Field<int>("objectid")).Concat(pointObjectIds ?? new int[0]).ToList();
-            var defectIds = defects.AsEnumerable().Where(d => linkKeys.Contains(PointKey(d["zone_code"], d["fromid"]) + "|" + PointKey(d["to_code"], d["toid"]))).Select(d => d.Field<int>("objectid")).ToList();
+            var defectIds = defects.AsEnumerable().Where(d => linkKeys.Contains(LinkKey(d))).Select(d => d.Field<int>("objectid")).ToList();
             var featureClasses = new List<ArcGIS.Core.Data.FeatureClass>
             {
                 await CreatePointCADLayer(EnvParameter.LocalPointFeatureClass, _specialPointTableName, pointIds, "排水点", "pointtype"),
@@ -379,8 +382,7 @@ namespace ECheck_Pro.Frams
             var defects = await ReadTable(EnvParameter.LocalDefectFeatureClass);
             // The time and unit filters narrow the detection topics only.
             string detectionFilter = "1 = 1" + _appendUploadTimeSQLString + _appendUploadUnitSQLString;
-            var defectLinkKeys = new HashSet<string>(defects.AsEnumerable().Select(d => PointKey(d["zone_code"], d["fromid"]) + "|" + PointKey(d["to_code"], d["toid"])));
-            bool HasDefect(DataRow link, string defectType) => defects.AsEnumerable().Any(d => PointKey(d["zone_code"], d["fromid"]) == PointKey(link["zone_code"], link["fromid"]) && PointKey(d["to_code"], d["toid"]) == PointKey(link["to_code"], link["toid"]) && (defectType == null || Convert.ToString(d["defect_type"]) == defectType));
+            bool HasDefect(DataRow link, string defectType) => defects.AsEnumerable().Any(d => LinkKey(d) == LinkKey(link) && (defectType == null || Convert.ToString(d["defect_type"]) == defectType));
             double Size(DataRow link) => link["pipedia"] != DBNull.Value ? Convert.ToDouble(link["pipedia"]) : link["conduitheight"] != DBNull.Value ? Convert.ToDouble(link["conduitheight"]) : 0;
             string zone = EnvParameter.UniqueZoneCode + "_";
             var noLinks = new List<DataRow>();
