@@ -421,6 +421,15 @@ namespace ECheck_Pro.Frams
                 textField_drainWaterExcel_filePath.Text = dialog.FileName;
         }
 
+        /// <summary>CountDrainWaterLayer, with a message when the drawings are not loaded.</summary>
+        private bool DrainWaterLayersLoaded()
+        {
+            if (CountDrainWaterLayer())
+                return true;
+            MessageBox.Show("请先加载排水图纸数据");
+            return false;
+        }
+
         /// <summary>The zone's points in the street database: evcode_main and whether it has survey data.</summary>
         private Dictionary<string, bool> ReadZoneSurveyState()
         {
@@ -444,11 +453,8 @@ namespace ECheck_Pro.Frams
         /// </summary>
         private bool CheckSurveyWorkbook()
         {
-            if (!CountDrainWaterLayer())
-            {
-                MessageBox.Show("请先加载排水图纸数据");
+            if (!DrainWaterLayersLoaded())
                 return false;
-            }
             string path = textField_drainWaterExcel_filePath.Text;
             if (!File.Exists(path))
             {
@@ -548,11 +554,8 @@ namespace ECheck_Pro.Frams
         /// <summary>Selects in the zone's point layer the points with (or without) survey data.</summary>
         private void HighlightSurveyedPoints(bool surveyed)
         {
-            if (!CountDrainWaterLayer())
-            {
-                MessageBox.Show("请先加载排水图纸数据");
+            if (!DrainWaterLayersLoaded())
                 return;
-            }
             var evcodes = ReadZoneSurveyState().Where(p => p.Value == surveyed).Select(p => p.Key).ToList();
             var layer = (FeatureLayer)LayerHelper.GetLayerByName(_dataMap, EnvParameter.UniqueZoneCode + "_" + EnvParameter.DrainPointTableName);
             if (evcodes.Count == 0)
@@ -612,11 +615,8 @@ namespace ECheck_Pro.Frams
 
         private void button_exportSurveyUnfinishedExcel_Click(object sender, EventArgs e)
         {
-            if (!CountDrainWaterLayer())
-            {
-                MessageBox.Show("请先加载排水图纸数据");
+            if (!DrainWaterLayersLoaded())
                 return;
-            }
             var table = NewPointTable();
             using (var connection = new NpgsqlConnection(EnvParameter.StreetConnectionString))
             using (var command = new NpgsqlCommand("SELECT evcode_main, pointtype, point_x, point_y, point_z FROM ps_point WHERE zone_code=@zone_code AND survey_x IS NULL ORDER BY evcode_main", connection))
@@ -632,11 +632,8 @@ namespace ECheck_Pro.Frams
 
         private async void button_exportPointExcel_Click(object sender, EventArgs e)
         {
-            if (!CountDrainWaterLayer())
-            {
-                MessageBox.Show("请先加载排水图纸数据");
+            if (!DrainWaterLayersLoaded())
                 return;
-            }
             var points = await Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), new List<string> { "evcode_main", "pointtype", "point_x", "point_y", "point_z" });
             var table = NewPointTable();
             foreach (DataRow point in (points ?? new DataTable()).Rows)
@@ -646,11 +643,8 @@ namespace ECheck_Pro.Frams
 
         private void button_exportCAD_Click(object sender, EventArgs e)
         {
-            if (!CountDrainWaterLayer())
-            {
-                MessageBox.Show("请先加载排水图纸数据");
+            if (!DrainWaterLayersLoaded())
                 return;
-            }
             using (var cadLayerSelectedFram = new CADLayerSelectedFram())
                 cadLayerSelectedFram.ShowDialog(this);
         }
