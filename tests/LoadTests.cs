@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ArcGIS.Core.Data;
+using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ArcGIS.Desktop.Mapping;
 using Xunit;
 
@@ -9,7 +10,7 @@ namespace ECheck_Pro.Tests
 {
     public class LoadTests
     {
-        private static int[] Values(FeatureClass featureClass, string field)
+        private static int[] Values(FeatureClass featureClass, string field) => QueuedTask.Run(() =>
         {
             using (var cursor = featureClass.Search())
             {
@@ -18,7 +19,7 @@ namespace ECheck_Pro.Tests
                     values.Add(System.Convert.ToInt32(cursor.Current[field]));
                 return values.OrderBy(v => v).ToArray();
             }
-        }
+        }).Result;
 
         [Fact]
         public void LoadCopiesTheFeaturesInTheBufferPutsTheLayersOnTheMapAndFillsTheGrids()
@@ -73,7 +74,7 @@ namespace ECheck_Pro.Tests
                 Ui.LoadZone(form);
                 var countDrainWaterLayer = typeof(Frams.GeomaticsHelperMainMaterialSkinForm).GetMethod("CountDrainWaterLayer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 Assert.True((bool)countDrainWaterLayer.Invoke(form, null));
-                MapView.Active.Map.RemoveLayer(MapView.Active.Map.FindLayers("Z001_ps_dir").Single());
+                QueuedTask.Run(() => MapView.Active.Map.RemoveLayer(MapView.Active.Map.FindLayers("Z001_ps_dir").Single())).Wait();
                 Assert.False((bool)countDrainWaterLayer.Invoke(form, null));
             });
         }

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ArcGIS.Desktop.Framework.Threading.Tasks;
 using ArcGIS.Desktop.Mapping;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
@@ -86,11 +87,13 @@ namespace ECheck_Pro.Tests
                 var form = Ui.Start();
                 Ui.LoadZone(form);
                 Ui.Query("update ps_point set survey_x = 1, survey_y = 1, survey_z = 1 where evcode_main in (1, 13)");
+                // A point of the zone outside the loaded area: not in the layer, so not counted.
+                Ui.Query("insert into ps_point (objectid, evcode_main, zone_code, shape) values (114, 14, 'Z001', 'POINT(400 400)')");
                 var layer = (FeatureLayer)MapView.Active.Map.FindLayers("Z001_ps_point").Single();
-                Ui.ClickForMessage(form, "button_highlightDrainWaterSurveDataUnfinished");
-                Assert.Equal(new long[] { 102, 103, 104, 105, 106, 107, 108, 109, 110 }, layer.GetSelection().GetObjectIDs().OrderBy(i => i));
+                Assert.Equal("已高亮显示9个点", Ui.ClickForMessage(form, "button_highlightDrainWaterSurveDataUnfinished"));
+                Assert.Equal(new long[] { 102, 103, 104, 105, 106, 107, 108, 109, 110 }, QueuedTask.Run(() => layer.GetSelection().GetObjectIDs()).Result.OrderBy(i => i));
                 Ui.ClickForMessage(form, "button_highlightDrainWaterSurveDatafinished");
-                Assert.Equal(new long[] { 101, 113 }, layer.GetSelection().GetObjectIDs().OrderBy(i => i));
+                Assert.Equal(new long[] { 101, 113 }, QueuedTask.Run(() => layer.GetSelection().GetObjectIDs()).Result.OrderBy(i => i));
 
                 string path = Path.Combine(Ui.NewFolder(), "unsurveyed.xls");
                 Ui.AnswerDialogsWith(path);
@@ -99,7 +102,7 @@ namespace ECheck_Pro.Tests
                 {
                     var sheet = new HSSFWorkbook(stream).GetSheetAt(0);
                     Assert.Equal("点号", sheet.GetRow(0).GetCell(0).StringCellValue);
-                    Assert.Equal(new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10" }, Enumerable.Range(1, sheet.LastRowNum).Select(r => sheet.GetRow(r).GetCell(0).StringCellValue));
+                    Assert.Equal(new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10", "14" }, Enumerable.Range(1, sheet.LastRowNum).Select(r => sheet.GetRow(r).GetCell(0).StringCellValue));
                 }
             });
         }

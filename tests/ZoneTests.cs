@@ -45,6 +45,15 @@ namespace ECheck_Pro.Tests
                 Assert.Equal(new[] { -50.0, -50, 250, 250 }, new[] { buffer.XMin, buffer.YMin, buffer.XMax, buffer.YMax });
                 Assert.Single(MapView.Active.Map.FindLayers("边界线"));
                 Assert.Equal(3, Ui.Get<ProgressBar>(form, "progressBar_zoneDataLoad").Value);
+
+                // A zone without a boundary is not confirmed: the earlier zone stays.
+                Ui.Query("delete from ps_zone_boundary where zone_code = 'Z002'");
+                Ui.SetText(form, "textField_selectedZoneData", "阳光");
+                Ui.Click(form, "button_zoneDataQuery");
+                var grid = Ui.Get<DataGridView>(form, "dataGridView_Zone");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Equal("未找到该小区的边界", Ui.ClickForMessage(form, "button_selectedZoneDataLoad"));
+                Assert.Equal("Z001", EnvParameter.UniqueZoneCode);
             });
         }
 

@@ -318,7 +318,7 @@ namespace ECheck_Pro.Frams
 
         private static async Task<DataTable> ReadTable(ArcGIS.Core.Data.FeatureClass featureClass, string whereClause = null)
         {
-            return await Cursor2DataTable.GetTable(featureClass.Search(new QueryFilter { WhereClause = whereClause }), null) ?? new DataTable();
+            return await QueuedTask.Run(() => Cursor2DataTable.GetTable(featureClass.Search(new QueryFilter { WhereClause = whereClause }), null)) ?? new DataTable();
         }
 
         private static string PointKey(object zoneCode, object evcode) => Convert.ToString(zoneCode) + "-" + Convert.ToString(evcode);

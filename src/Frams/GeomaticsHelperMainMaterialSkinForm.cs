@@ -337,8 +337,7 @@ namespace ECheck_Pro.Frams
                 return;
             }
             var address = addresses.Rows[0];
-            EnvParameter.UniqueZoneCode = zoneCode;
-            EnvParameter.StreetConnectionString = new NpgsqlConnectionStringBuilder
+            string streetConnectionString = new NpgsqlConnectionStringBuilder
             {
                 Host = Convert.ToString(address[Field_Database_Address.server.ToString()]),
                 Port = Convert.ToInt32(address[Field_Database_Address.port.ToString()]),
@@ -346,7 +345,7 @@ namespace ECheck_Pro.Frams
                 Username = Convert.ToString(address[Field_Database_Address.user_id.ToString()]),
                 Password = Convert.ToString(address[Field_Database_Address.password.ToString()])
             }.ConnectionString;
-            EnvParameter.StreetFeatureWorkspace = await QueuedTask.Run(() => new Geodatabase(new DatabaseConnectionProperties(EnterpriseDatabaseType.PostgreSQL)
+            var streetFeatureWorkspace = await QueuedTask.Run(() => new Geodatabase(new DatabaseConnectionProperties(EnterpriseDatabaseType.PostgreSQL)
             {
                 AuthenticationMode = AuthenticationMode.DBMS,
                 Instance = address[Field_Database_Address.server.ToString()] + "," + address[Field_Database_Address.port.ToString()],
@@ -358,7 +357,7 @@ namespace ECheck_Pro.Frams
             FeatureClass boundaryFeatureClass = null;
             var boundary = await QueuedTask.Run(() =>
             {
-                boundaryFeatureClass = EnvParameter.StreetFeatureWorkspace.OpenDataset<FeatureClass>(EnvParameter.ZoneBoundaryTableName);
+                boundaryFeatureClass = streetFeatureWorkspace.OpenDataset<FeatureClass>(EnvParameter.ZoneBoundaryTableName);
                 using (var cursor = boundaryFeatureClass.Search(new QueryFilter { WhereClause = string.Format("zone_code = '{0}'", zoneCode.Replace("'", "''")) }, false))
                     return cursor.MoveNext() ? ((Feature)cursor.Current).GetShape() : null;
             });
@@ -367,6 +366,10 @@ namespace ECheck_Pro.Frams
                 MessageBox.Show("未找到该小区的边界");
                 return;
             }
+            // The zone and its street become the confirmed ones only once its boundary is found.
+            EnvParameter.UniqueZoneCode = zoneCode;
+            EnvParameter.StreetConnectionString = streetConnectionString;
+            EnvParameter.StreetFeatureWorkspace = streetFeatureWorkspace;
             _pWorkingBufferGeo = GeometryEngine.Instance.Buffer(boundary, EnvParameter.BufferDistance);
             progressBar_zoneDataLoad.PerformStep();
             await QueuedTask.Run(() =>
@@ -408,8 +411,8 @@ namespace ECheck_Pro.Frams
                     LayerFactory.Instance.CreateFeatureLayer(table.Value, _dataMap, LayerPosition.AutoArrange, layerName);
                 }
             });
-            DataGrid_PointTotal.DataSource = await Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), null);
-            DataGrid_LinkTotal.DataSource = await Cursor2DataTable.GetTable(EnvParameter.LocalLinkFeatureClass.Search(), null);
+            DataGrid_PointTotal.DataSource = await QueuedTask.Run(() => Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), null));
+            DataGrid_LinkTotal.DataSource = await QueuedTask.Run(() => Cursor2DataTable.GetTable(EnvParameter.LocalLinkFeatureClass.Search(), null));
             if (CountDrainWaterLayer())
                 MessageBox.Show("排水图纸数据加载完成");
         }
@@ -552,17 +555,21 @@ namespace ECheck_Pro.Frams
         }
 
         /// <summary>Selects in the zone's point layer the points with (or without) survey data.</summary>
-        private void HighlightSurveyedPoints(bool surveyed)
+        private async void HighlightSurveyedPoints(bool surveyed)
         {
             if (!DrainWaterLayersLoaded())
                 return;
             var evcodes = ReadZoneSurveyState().Where(p => p.Value == surveyed).Select(p => p.Key).ToList();
             var layer = (FeatureLayer)LayerHelper.GetLayerByName(_dataMap, EnvParameter.UniqueZoneCode + "_" + EnvParameter.DrainPointTableName);
-            if (evcodes.Count == 0)
-                layer.ClearSelection();
-            else
-                layer.Select(new QueryFilter { WhereClause = string.Format("zone_code = '{0}' AND evcode_main IN ({1})", EnvParameter.UniqueZoneCode.Replace("'", "''"), string.Join(",", evcodes)) });
-            MessageBox.Show(string.Format("已高亮显示{0}个点", evcodes.Count));
+            var selectedCount = await QueuedTask.Run(() =>
+            {
+                if (evcodes.Count == 0)
+                    layer.ClearSelection();
+                else
+                    layer.Select(new QueryFilter { WhereClause = string.Format("zone_code = '{0}' AND evcode_main IN ({1})", EnvParameter.UniqueZoneCode.Replace("'", "''"), string.Join(",", evcodes)) });
+                return layer.GetSelection().GetCount();
+            });
+            MessageBox.Show(string.Format("已高亮显示{0}个点", selectedCount));
         }
 
         private void button_highlightDrainWaterSurveDataUnfinished_Click(object sender, EventArgs e)
@@ -634,7 +641,7 @@ namespace ECheck_Pro.Frams
         {
             if (!DrainWaterLayersLoaded())
                 return;
-            var points = await Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), new List<string> { "evcode_main", "pointtype", "point_x", "point_y", "point_z" });
+            var points = await QueuedTask.Run(() => Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), new List<string> { "evcode_main", "pointtype", "point_x", "point_y", "point_z" }));
             var table = NewPointTable();
             foreach (DataRow point in (points ?? new DataTable()).Rows)
                 table.Rows.Add(Convert.ToString(point["evcode_main"]), point["pointtype"], point["point_x"], point["point_y"], point["point_z"]);

@@ -8,6 +8,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using ArcGIS.Desktop.Framework.Threading.Tasks;
 using Npgsql;
 
 namespace ArcGIS.Core.Data
@@ -75,6 +76,7 @@ namespace ArcGIS.Core.Data
 
         public T OpenDataset<T>(string name) where T : Dataset
         {
+            QueuedTask.CheckOnWorker();
             if (!Exists(name))
                 throw new GeodatabaseException("dataset not found: " + name);
             return (T)(Dataset)new FeatureClass(this, name);
@@ -159,7 +161,11 @@ namespace ArcGIS.Core.Data
 
         public long GetCount(QueryFilter queryFilter = null) => Select(queryFilter).Count;
 
-        public RowCursor Search(QueryFilter queryFilter = null, bool useRecyclingCursor = true) => new RowCursor(Select(queryFilter));
+        public RowCursor Search(QueryFilter queryFilter = null, bool useRecyclingCursor = true)
+        {
+            QueuedTask.CheckOnWorker();
+            return new RowCursor(Select(queryFilter));
+        }
 
         internal List<DataRow> Select(QueryFilter queryFilter)
         {

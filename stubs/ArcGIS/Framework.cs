@@ -1,10 +1,12 @@
 // Stand-in for ArcGIS.Desktop.Framework and ArcGIS.Desktop.Core: the add-in contracts, the
-// project, QueuedTask (the thread pool) and the part of the host that reads Config.daml and
-// creates the module, the buttons and the backstage tabs.
+// project, QueuedTask (the thread pool; the dataset and layer calls that ArcGIS Pro allows only
+// inside its lambda throw elsewhere, as in Pro) and the part of the host that reads Config.daml
+// and creates the module, the buttons and the backstage tabs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 
@@ -75,10 +77,27 @@ namespace ArcGIS.Desktop.Framework.Threading.Tasks
 {
     public static class QueuedTask
     {
-        public static Task Run(Action action) => Task.Run(action);
-        public static Task Run(Func<Task> function) => Task.Run(function);
-        public static Task<T> Run<T>(Func<T> function) => Task.Run(function);
-        public static Task<T> Run<T>(Func<Task<T>> function) => Task.Run(function);
+        /// <summary>True inside the lambda passed to Run, and in its awaits.</summary>
+        private static readonly AsyncLocal<bool> OnWorker = new AsyncLocal<bool>();
+
+        public static Task Run(Action action) => Task.Run(() => { OnWorker.Value = true; action(); });
+        public static Task Run(Func<Task> function) => Task.Run(() => { OnWorker.Value = true; return function(); });
+        public static Task<T> Run<T>(Func<T> function) => Task.Run(() => { OnWorker.Value = true; return function(); });
+        public static Task<T> Run<T>(Func<Task<T>> function) => Task.Run(() => { OnWorker.Value = true; return function(); });
+
+        internal static void CheckOnWorker()
+        {
+            if (!OnWorker.Value)
+                throw new ArcGIS.Core.CalledOnWrongThreadException();
+        }
+    }
+}
+
+namespace ArcGIS.Core
+{
+    public class CalledOnWrongThreadException : Exception
+    {
+        public CalledOnWrongThreadException() : base("This method or property must be called within the lambda passed to QueuedTask.Run.") { }
     }
 }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using ArcGIS.Core.Data;
+using ArcGIS.Desktop.Framework.Threading.Tasks;
 
 namespace ArcGIS.Desktop.Mapping
 {
@@ -31,10 +32,15 @@ namespace ArcGIS.Desktop.Mapping
 
         public IReadOnlyList<Layer> FindLayers(string name) => _layers.Where(l => l.Name == name).ToList();
 
-        public void RemoveLayer(Layer layer) => _layers.Remove(layer);
+        public void RemoveLayer(Layer layer)
+        {
+            QueuedTask.CheckOnWorker();
+            _layers.Remove(layer);
+        }
 
         public void RemoveLayers(IEnumerable<Layer> layers)
         {
+            QueuedTask.CheckOnWorker();
             foreach (var layer in layers.ToList())
                 _layers.Remove(layer);
         }
@@ -76,14 +82,23 @@ namespace ArcGIS.Desktop.Mapping
 
         public Selection Select(QueryFilter queryFilter = null, SelectionCombinationMethod method = SelectionCombinationMethod.New)
         {
+            QueuedTask.CheckOnWorker();
             var ids = _featureClass.Select(queryFilter).Select(r => System.Convert.ToInt64(r["objectid"]));
             _selection = (method == SelectionCombinationMethod.Add ? _selection.Union(ids) : ids).ToList();
             return GetSelection();
         }
 
-        public Selection GetSelection() => new Selection(_selection);
+        public Selection GetSelection()
+        {
+            QueuedTask.CheckOnWorker();
+            return new Selection(_selection);
+        }
 
-        public void ClearSelection() => _selection = new List<long>();
+        public void ClearSelection()
+        {
+            QueuedTask.CheckOnWorker();
+            _selection = new List<long>();
+        }
     }
 
     public class Selection
@@ -100,6 +115,7 @@ namespace ArcGIS.Desktop.Mapping
 
         public FeatureLayer CreateFeatureLayer(FeatureClass featureClass, ILayerContainerEdit container, LayerPosition position = LayerPosition.AutoArrange, string layerName = "")
         {
+            QueuedTask.CheckOnWorker();
             var map = (Map)container;
             var layer = new FeatureLayer(featureClass, string.IsNullOrEmpty(layerName) ? featureClass.GetName() : layerName, map);
             map.Add(layer, position);
