@@ -29,6 +29,11 @@ namespace ECheck_Pro.Tests
                     Assert.Equal("排放口", outfall.GetCell(1).StringCellValue);
                     Assert.Equal(new[] { 100.0, 10, 5 }, Enumerable.Range(2, 3).Select(c => outfall.GetCell(c).NumericCellValue));
                 }
+
+                // Back on Z001 after loading Z002: its layers are on the map, but the loaded tables are Z002's.
+                Ui.LoadZone(form, "阳光花园");
+                Ui.ConfirmZone(form);
+                Assert.Equal("请先加载排水图纸数据", Ui.ClickForMessage(form, "button_exportPointExcel"));
             });
         }
 
@@ -44,14 +49,18 @@ namespace ECheck_Pro.Tests
                 Assert.Empty(Ui.Dialogs);
 
                 Ui.LoadZone(form);
+                // A user without a unit adds nothing to the list.
+                EnvParameter.SystemSASqlServerHelper.ExecuteDataTable("INSERT INTO [dbo].[system_users] (username, password, filiale_name, project_code) VALUES ('guest', '', '广州分公司', 'ps2026')");
                 string[] units = null, conditions = null;
                 Ui.DialogSeen = dialog =>
                 {
                     units = Ui.Get<ComboBox>(dialog, "comboBox_uploadUnit").Items.Cast<string>().ToArray();
                     conditions = Ui.Get<ComboBox>(dialog, "comboBox_rootConditions").Items.Cast<string>().ToArray();
                 };
+                int count = Ui.Messages.Count;
                 Ui.Click(form, "button_exportCAD");
                 Ui.DialogSeen = null;
+                Assert.Empty(Ui.Messages.Skip(count));
                 Assert.Single(Ui.Dialogs);
                 Assert.Equal(new[] { "测绘一队", "测绘二队" }, units.OrderBy(u => u));
                 Assert.Equal(new[] { "按照上游两个井点", "按照上游两个市政井", "按照所有的上游井点", "按照排口溯到污染源" }, conditions);

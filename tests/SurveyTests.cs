@@ -21,7 +21,7 @@ namespace ECheck_Pro.Tests
                 new object[] { "点号", "X", "Y", "Z" },
                 new object[] { 1.0, 100.5, 10.5, 5.1 },
                 new object[] { "2", "100.6", "40.6", "5.2" },
-                new object[] { 3.0, 100.7, 70.7, 5.3 },
+                new object[] { 3.0, 3456789.12345, 70.7, 5.3 },
                 new object[] { "", 1.0, 1.0, 1.0 },
                 new object[] { 99.0, 1.0, 1.0, 1.0 },
                 new object[] { 1.0, 1.0, 1.0, 1.0 },
@@ -38,6 +38,10 @@ namespace ECheck_Pro.Tests
                         row.CreateCell(c).SetCellValue((string)rows[r][c]);
                 }
             }
+            // Point 3's X shows as "3,456,789.123"; its whole value is what counts.
+            var style = workbook.CreateCellStyle();
+            style.DataFormat = workbook.CreateDataFormat().GetFormat("#,##0.000");
+            sheet.GetRow(3).GetCell(1).CellStyle = style;
             string path = Path.Combine(folder, "survey.xlsx");
             using (var stream = File.Create(path))
                 workbook.Write(stream);
@@ -68,6 +72,7 @@ namespace ECheck_Pro.Tests
                 var surveyed = Ui.Query("select evcode_main, survey_x, survey_y, survey_z, uploader from ps_point where survey_x is not null order by evcode_main");
                 Assert.Equal(new[] { 1, 2, 3 }, surveyed.Rows.Cast<System.Data.DataRow>().Select(r => (int)r[0]));
                 Assert.Equal(new object[] { 2, 100.6, 40.6, 5.2, "demo" }, surveyed.Rows[1].ItemArray);
+                Assert.Equal(3456789.12345, surveyed.Rows[2][1]);
 
                 string resultFile = Path.Combine(folder, "result.txt");
                 Ui.AnswerDialogsWith(resultFile);

@@ -192,8 +192,9 @@ namespace ECheck_Pro.Frams
 				dataTable = ((dataTable == null) ? EnvParameter.SystemSASqlServerHelper.ExecuteDataTable(sql) : DataTableUtil.Merge(dataTable, EnvParameter.SystemSASqlServerHelper.ExecuteDataTable(sql)));
 			}
 			// A null table is replaced by an empty one so the list is simply empty. Field is never
-			// called on its missing "unit" column because there are no rows.
-			enumerable = (dataTable ?? new DataTable()).AsEnumerable().Select(d => d.Field<string>("unit")).ToList();
+			// called on its missing "unit" column because there are no rows. A user without a unit
+			// adds no item, as the combo box refuses null.
+			enumerable = (dataTable ?? new DataTable()).AsEnumerable().Select(d => d.Field<string>("unit")).Where(u => u != null).ToList();
 			foreach (string text2 in enumerable)
 			{
 				this.comboBox_uploadUnit.Items.Add(text2);

@@ -394,6 +394,7 @@ namespace ECheck_Pro.Frams
             // A new local geodatabase for each load, so that nothing of an earlier load is mixed in.
             EnvParameter.LocalZoneFeatureWorkspace = await SpaceDBHelper.CreateFileGeodatabaseAsync(Project.Current.HomeFolderPath, EnvParameter.UniqueZoneCode + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
             await LoadOneSubProjectSpatialDrainWaterData(EnvParameter.LocalZoneFeatureWorkspace, EnvParameter.StreetFeatureWorkspace, progressBar_drainWaterDataUpload);
+            _loadedZoneCode = EnvParameter.UniqueZoneCode;
             var tables = new Dictionary<string, FeatureClass>
             {
                 { EnvParameter.DrainPointTableName, EnvParameter.LocalPointFeatureClass },
@@ -424,10 +425,16 @@ namespace ECheck_Pro.Frams
                 textField_drainWaterExcel_filePath.Text = dialog.FileName;
         }
 
-        /// <summary>CountDrainWaterLayer, with a message when the drawings are not loaded.</summary>
+        /// <summary>The zone whose drawings the last load put into EnvParameter's local feature classes.</summary>
+        private string _loadedZoneCode;
+
+        /// <summary>
+        /// CountDrainWaterLayer, and the local feature classes are the confirmed zone's; else a
+        /// message that the drawings are not loaded.
+        /// </summary>
         private bool DrainWaterLayersLoaded()
         {
-            if (CountDrainWaterLayer())
+            if (CountDrainWaterLayer() && _loadedZoneCode == EnvParameter.UniqueZoneCode)
                 return true;
             MessageBox.Show("请先加载排水图纸数据");
             return false;
@@ -476,7 +483,8 @@ namespace ECheck_Pro.Frams
                 for (int i = 1; i <= sheet.LastRowNum; i++)
                 {
                     var row = sheet.GetRow(i);
-                    var values = Enumerable.Range(0, 4).Select(c => row?.GetCell(c) == null ? "" : formatter.FormatCellValue(row.GetCell(c)).Trim()).ToArray();
+                    // A number is read whole, not as the cell's display format shows it (rounded, or with separators).
+                    var values = Enumerable.Range(0, 4).Select(c => row?.GetCell(c) == null ? "" : row.GetCell(c).CellType == CellType.Numeric ? row.GetCell(c).NumericCellValue.ToString("R", CultureInfo.InvariantCulture) : formatter.FormatCellValue(row.GetCell(c)).Trim()).ToArray();
                     string reason = "";
                     if (values[0].Length == 0)
                         reason = "点号为空";
