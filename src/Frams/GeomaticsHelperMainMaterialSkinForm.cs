@@ -429,12 +429,12 @@ namespace ECheck_Pro.Frams
         private string _loadedZoneCode;
 
         /// <summary>
-        /// CountDrainWaterLayer, and the local feature classes are the confirmed zone's; else a
-        /// message that the drawings are not loaded.
+        /// CountDrainWaterLayer (with localTables, and EnvParameter's local feature classes are the
+        /// confirmed zone's), with a message when the drawings are not loaded.
         /// </summary>
-        private bool DrainWaterLayersLoaded()
+        private bool DrainWaterLayersLoaded(bool localTables = false)
         {
-            if (CountDrainWaterLayer() && _loadedZoneCode == EnvParameter.UniqueZoneCode)
+            if (CountDrainWaterLayer() && (!localTables || _loadedZoneCode == EnvParameter.UniqueZoneCode))
                 return true;
             MessageBox.Show("请先加载排水图纸数据");
             return false;
@@ -647,7 +647,7 @@ namespace ECheck_Pro.Frams
 
         private async void button_exportPointExcel_Click(object sender, EventArgs e)
         {
-            if (!DrainWaterLayersLoaded())
+            if (!DrainWaterLayersLoaded(true))
                 return;
             var points = await QueuedTask.Run(() => Cursor2DataTable.GetTable(EnvParameter.LocalPointFeatureClass.Search(), new List<string> { "evcode_main", "pointtype", "point_x", "point_y", "point_z" }));
             var table = NewPointTable();
@@ -658,7 +658,7 @@ namespace ECheck_Pro.Frams
 
         private void button_exportCAD_Click(object sender, EventArgs e)
         {
-            if (!DrainWaterLayersLoaded())
+            if (!DrainWaterLayersLoaded(true))
                 return;
             using (var cadLayerSelectedFram = new CADLayerSelectedFram())
                 cadLayerSelectedFram.ShowDialog(this);
