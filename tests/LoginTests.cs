@@ -54,7 +54,7 @@ namespace ECheck_Pro.Tests
                 Ui.Login(form);
                 Assert.Equal("demo", Settings.Default.UserName);
                 Assert.NotEqual("demo123", Settings.Default.Password);
-                Assert.Equal("demo123", CryptHelper.RsaDesEncrypt(Settings.Default.Password));
+                Assert.Equal("demo123", CryptHelper.RsaDecrypt(Settings.Default.Password));
 
                 form = Ui.Start();
                 Assert.Equal("demo", Ui.Get<Control>(form, "textField_username").Text);

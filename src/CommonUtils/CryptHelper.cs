@@ -27,7 +27,7 @@ namespace ECheck_Pro.CommonUtils
             }
         }
 
-        public static string RsaDesEncrypt(string codingStr, string key = "me")
+        public static string RsaDecrypt(string codingStr, string key = "me")
         {
             CspParameters cspParameters = new CspParameters();
             cspParameters.KeyContainerName = key;

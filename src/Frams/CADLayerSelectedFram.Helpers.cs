@@ -27,10 +27,10 @@ namespace ECheck_Pro.Frams
         /// Follows links from the given node to their to nodes, adding point and link ObjectIDs
         /// until the target outfall is met or no unvisited links remain.
         /// </summary>
-        private void ReverseSelectNetwork(Dictionary<string, List<DataRow>> subPointDictionary, Dictionary<string, List<DataRow>> subLinkDictionary, DataRow noYParentDataRow, List<int> wsPointObjectIds, List<int> wsLineObjectIds, int targetOutfallId)
+        private void ReverseSelectNetwork(Dictionary<string, List<DataRow>> subPointDictionary, Dictionary<string, List<DataRow>> subLinkDictionary, DataRow parentDataRow, List<int> wsPointObjectIds, List<int> wsLineObjectIds, int targetOutfallId)
         {
-            string zoneCode = Convert.ToString(noYParentDataRow["zone_code"]);
-            int evCode_main = Convert.ToInt32(noYParentDataRow["evcode_main"]);
+            string zoneCode = Convert.ToString(parentDataRow["zone_code"]);
+            int evCode_main = Convert.ToInt32(parentDataRow["evcode_main"]);
             List<DataRow> linkList = null;
             string linkKey = zoneCode + "-" + evCode_main.ToString();
             if (subLinkDictionary.ContainsKey(linkKey))

@@ -180,13 +180,13 @@ namespace ECheck_Pro.Frams
 		private void InitUploadUnitComboBox()
 		{
 			DataTable dataTable = null;
-			System.Collections.Generic.List<string> enumerable;
-			foreach (string text in EnvParameter.ProjectCode2SqlServerHelper.Keys)
+			System.Collections.Generic.List<string> units;
+			foreach (string projectCode in EnvParameter.ProjectCode2SqlServerHelper.Keys)
 			{
 				// The project code is placed inside a quoted SQL literal, so each single quote is
 				// doubled to keep it from ending the literal early. A null key becomes an empty
 				// code.
-				string sql = string.Format("SELECT DISTINCT unit FROM [dbo].[system_users] WHERE project_code='{0}'", (text ?? string.Empty).Replace("'", "''"));
+				string sql = string.Format("SELECT DISTINCT unit FROM [dbo].[system_users] WHERE project_code='{0}'", (projectCode ?? string.Empty).Replace("'", "''"));
 				// One query runs per project code. The first result seeds the table and each later
 				// one is merged into it. With no project codes, dataTable stays null.
 				dataTable = ((dataTable == null) ? EnvParameter.SystemSASqlServerHelper.ExecuteDataTable(sql) : DataTableUtil.Merge(dataTable, EnvParameter.SystemSASqlServerHelper.ExecuteDataTable(sql)));
@@ -194,10 +194,10 @@ namespace ECheck_Pro.Frams
 			// A null table is replaced by an empty one so the list is simply empty. Field is never
 			// called on its missing "unit" column because there are no rows. A user without a unit
 			// adds no item, as the combo box refuses null.
-			enumerable = (dataTable ?? new DataTable()).AsEnumerable().Select(d => d.Field<string>("unit")).Where(u => u != null).ToList();
-			foreach (string text2 in enumerable)
+			units = (dataTable ?? new DataTable()).AsEnumerable().Select(d => d.Field<string>("unit")).Where(u => u != null).ToList();
+			foreach (string unit in units)
 			{
-				this.comboBox_uploadUnit.Items.Add(text2);
+				this.comboBox_uploadUnit.Items.Add(unit);
 			}
 			// Setting SelectedIndex to 0 on an empty list would throw, so the first unit is
 			// selected only when at least one exists.

@@ -240,7 +240,7 @@ namespace ECheck_Pro.Frams
             if (!string.IsNullOrEmpty(Settings.Default.UserName))
             {
                 textField_username.Text = Settings.Default.UserName;
-                textField_password.Text = CryptHelper.RsaDesEncrypt(Settings.Default.Password);
+                textField_password.Text = CryptHelper.RsaDecrypt(Settings.Default.Password);
                 checkBox_rememberMe.Checked = true;
             }
         }
