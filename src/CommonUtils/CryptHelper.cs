@@ -11,8 +11,7 @@ namespace ECheck_Pro.CommonUtils
             MD5 md5 = new MD5CryptoServiceProvider();
             byte[] sourceBytes = System.Text.Encoding.Default.GetBytes(sourceStr);
             byte[] resultBytes = md5.ComputeHash(sourceBytes);
-            string result = Convert.ToBase64String(resultBytes);
-            return result;
+            return Convert.ToBase64String(resultBytes);
         }
 
         public static string RsaEncrypt(string sourceStr, string key = "me")

@@ -49,7 +49,7 @@ namespace ECheck_Pro.Frams
                 // Only links leaving this node are followed, though every link under the key was
                 // recorded above. Equals compares boxed values, so fromid matches only when the
                 // column holds an Int32.
-                if ((dataRow["zone_code"]).Equals(zoneCode) && (dataRow["fromid"]).Equals(evCode_main))
+                if (dataRow["zone_code"].Equals(zoneCode) && dataRow["fromid"].Equals(evCode_main))
                 {
                     string pointKey = dataRow["to_code"]?.ToString() + "-" + dataRow["toid"]?.ToString();
                     List<DataRow> pointList = null;
@@ -58,14 +58,11 @@ namespace ECheck_Pro.Frams
                     else
                         continue;
                     // Only the first row under the key is recorded and used as the next parent.
-                    wsPointObjectIds.AddRange(new List<int>()
-                    {
-                         (int)pointList[0]["Objectid"]
-                    });
+                    wsPointObjectIds.Add((int)pointList[0]["Objectid"]);
                     // Reaching the target outfall returns from this whole call. The remaining
                     // links of the current node are skipped too, not only this branch, but callers
                     // further up keep looping over their own links.
-                    if (((int)pointList[0]["Objectid"]) == targetOutfallId)
+                    if ((int)pointList[0]["Objectid"] == targetOutfallId)
                         return;
                     ReverseSelectNetwork(subPointDictionary, subLinkDictionary, pointList[0], wsPointObjectIds, wsLineObjectIds, targetOutfallId);
                 }
@@ -82,9 +79,8 @@ namespace ECheck_Pro.Frams
                 // rebuilt from an int never produce "<NULL>", so those rows are never reached by a
                 // traversal.
                 string zonecode = (row["zone_code"] == DBNull.Value) ? "<NULL>" : row["zone_code"]?.ToString();
-                string spliter = "-";
                 string evCode_main = (row["evcode_main"] == DBNull.Value) ? "<NULL>" : row["evcode_main"]?.ToString();
-                string uniqueColumns = zonecode + spliter + evCode_main;
+                string uniqueColumns = zonecode + "-" + evCode_main;
                 if (pointDictionary.ContainsKey(uniqueColumns))
                 {
                     // Several point rows can share one key. The traversals only ever use the first
@@ -105,17 +101,15 @@ namespace ECheck_Pro.Frams
             foreach (DataRow row in linkDatatable.Rows)
             {
                 string zonecode = (row["zone_code"] == DBNull.Value) ? "<NULL>" : row["zone_code"]?.ToString();
-                string spliter = "-";
                 string fromid = (row["fromid"] == DBNull.Value) ? "<NULL>" : row["fromid"]?.ToString();
                 // The from key pairs zone_code with fromid, while the to key below pairs to_code
                 // with toid. The traversal methods rebuild keys in exactly these forms, e.g.
                 // "A01-15".
-                string uniqueColumnsByFromNode = zonecode + spliter + fromid;
+                string uniqueColumnsByFromNode = zonecode + "-" + fromid;
 
                 string tocode = (row["to_code"] == DBNull.Value) ? "<NULL>" : row["to_code"]?.ToString();
-                string spliter1 = "-";
                 string toid = (row["toid"] == DBNull.Value) ? "<NULL>" : row["toid"]?.ToString();
-                string uniqueColumnsByToNode = tocode + spliter1 + toid;
+                string uniqueColumnsByToNode = tocode + "-" + toid;
 
                 if (pointKey2DataRow_links_dictionaryByFromNode.ContainsKey(uniqueColumnsByFromNode))
                 {
@@ -268,15 +262,12 @@ namespace ECheck_Pro.Frams
                 // Only these two combo items add to the count. Any other selection leaves it
                 // unchanged, so the walk then ends only when it runs out of links or reaches
                 // visited links.
-                if (("按照上游两个井点").Equals(comboBox_rootConditions.SelectedItem.ToString()))
+                if ("按照上游两个井点".Equals(comboBox_rootConditions.SelectedItem.ToString()))
                     childNodesCount++;
-                else if (("按照上游两个市政井").Equals(comboBox_rootConditions.SelectedItem.ToString()))
-                    if (("检查井").Equals(Convert.ToString(pointList[0]["pointtype"])) && ("市政井").Equals(Convert.ToString(pointList[0]["manholetype"])))
+                else if ("按照上游两个市政井".Equals(comboBox_rootConditions.SelectedItem.ToString()))
+                    if ("检查井".Equals(Convert.ToString(pointList[0]["pointtype"])) && "市政井".Equals(Convert.ToString(pointList[0]["manholetype"])))
                         childNodesCount++;
-                selectedPoints.AddRange(new List<int>()
-                {
-                     (int)pointList[0]["Objectid"]
-                });
+                selectedPoints.Add((int)pointList[0]["Objectid"]);
                 SelectNetwork(pointDictionary, linkDictionary, pointList[0], selectedPoints, selectedLines, childNodesCount, stopCondition);
             }
         }
@@ -302,17 +293,17 @@ namespace ECheck_Pro.Frams
                         // A layer is kept if its name contains the zone code followed by "_ps_",
                         // is exactly "边界线", or contains the source none-point table name. Without
                         // a zone code, every top-level layer is removed.
-                        if (!(map.Layers[i]).Name.Contains(EnvParameter.UniqueZoneCode + "_ps_"))
-                            if (!(map.Layers[i]).Name.Equals("边界线"))
-                                if (!(map.Layers[i]).Name.Contains(EnvParameter.sourceNonePointTableName))
-                                    layers.Add((map.Layers[i]).Name);
+                        if (!map.Layers[i].Name.Contains(EnvParameter.UniqueZoneCode + "_ps_"))
+                            if (!map.Layers[i].Name.Equals("边界线"))
+                                if (!map.Layers[i].Name.Contains(EnvParameter.sourceNonePointTableName))
+                                    layers.Add(map.Layers[i].Name);
                     }
                 }
                 else
                 {
                     for (int i = 0; i < map.Layers.Count; i++)
                     {                        
-                        layers.Add((map.Layers[i]).Name);                      
+                        layers.Add(map.Layers[i].Name);                      
                     }
                 }
                 foreach (var layer in layers)

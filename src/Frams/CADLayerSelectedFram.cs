@@ -276,7 +276,7 @@ namespace ECheck_Pro.Frams
             if (ids != null && ids.Count == 0)
                 await FeatureClassUtil.CreateFeatureClassFromExistFeatureClassAsync(_tempFeatureWorkspace, name, source);
             else
-                await FeatureClassUtil.FeatureClassToFeatureClass(source, _tempGdbFullPath, name, ids == null ? "" : $"({"objectid"} in ({string.Join<int>(",", ids)}))");
+                await FeatureClassUtil.FeatureClassToFeatureClass(source, _tempGdbFullPath, name, ids == null ? "" : $"(objectid in ({string.Join(",", ids)}))");
             return await QueuedTask.Run(() => _tempFeatureWorkspace.OpenDataset<ArcGIS.Core.Data.FeatureClass>(name));
         }
 

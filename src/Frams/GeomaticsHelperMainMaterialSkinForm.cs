@@ -87,7 +87,7 @@ namespace ECheck_Pro.Frams
                     // Only features intersecting the working buffer are copied, passed as an
                     // "objectid in (...)" list. For example, ids 4, 9 and 15 give "(objectid in
                     // (4,9,15))".
-                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdePointFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DrainPointTableName, $"({"objectid"} in ({string.Join<int>(",", pointOIDs)}))");
+                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdePointFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DrainPointTableName, $"(objectid in ({string.Join(",", pointOIDs)}))");
                 }
             });
             // This check runs after the copy. When the copy was skipped because no id table came
@@ -121,7 +121,7 @@ namespace ECheck_Pro.Frams
                 if (linkOIdsDataTable != null)
                 {
                     var linkOIDs = linkOIdsDataTable.AsEnumerable().Select(d => d.Field<int>("objectid")).ToList();
-                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeLinkFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DrainLinkTableName, $"({"objectid"} in ({string.Join<int>(",", linkOIDs)}))");
+                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeLinkFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DrainLinkTableName, $"(objectid in ({string.Join(",", linkOIDs)}))");
                 }
             });
             if (!await SpaceDBHelper.FeatureClassExistsAsync(EnvParameter.LocalZoneFeatureWorkspace, EnvParameter.DrainLinkTableName))
@@ -166,7 +166,7 @@ namespace ECheck_Pro.Frams
                 if (defectOIdsDataTable != null)
                 {
                     var defectOIDs = defectOIdsDataTable.AsEnumerable().Select(d => d.Field<int>("objectid")).ToList();
-                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeDefectFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DefectTableName, $"({"objectid"} in ({string.Join<int>(",", defectOIDs)}))");
+                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeDefectFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.DefectTableName, $"(objectid in ({string.Join(",", defectOIDs)}))");
                 }
             });
             if (!await SpaceDBHelper.FeatureClassExistsAsync(EnvParameter.LocalZoneFeatureWorkspace, EnvParameter.DefectTableName))
@@ -195,7 +195,7 @@ namespace ECheck_Pro.Frams
                 if (sourceNonePointOIdsDataTable != null)
                 {
                     var sourceNonePointOIDs = sourceNonePointOIdsDataTable.AsEnumerable().Select(d => d.Field<int>("objectid")).ToList();
-                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeSourceNonePointFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.sourceNonePointTableName, $"({"objectid"} in ({string.Join<int>(",", sourceNonePointOIDs)}))");
+                    await FeatureClassUtil.FeatureClassToFeatureClass(pSdeSourceNonePointFeatureClass, localZoneFeatureWorkspace.GetPath().LocalPath, EnvParameter.sourceNonePointTableName, $"(objectid in ({string.Join(",", sourceNonePointOIDs)}))");
                 }
             });
             if (!await SpaceDBHelper.FeatureClassExistsAsync(EnvParameter.LocalZoneFeatureWorkspace, EnvParameter.sourceNonePointTableName))
@@ -226,10 +226,7 @@ namespace ECheck_Pro.Frams
                 if (_dataMap.Layers[i].Name.Equals(EnvParameter.UniqueZoneCode + "_" + EnvParameter.DirTableName))
                     count++;
             }
-            if (count == 3)
-                return true;
-            else
-                return false;
+            return count == 3;
         }
 
         /// <summary>Rows of the last check or upload: the workbook row, its values, result and reason.</summary>
